@@ -1,0 +1,34 @@
+using System.Windows.Forms;
+
+namespace ImportadorExcel
+{
+    public partial class UCData : UCImportador
+    {
+        /// <summary>
+        /// Shows a sample of up to 100 rows and flags cells that could not be read, so the Next
+        /// button is enabled only when the sample has no errors.
+        /// </summary>
+        public UCData(Importador importador) : base(importador)
+        {
+            InitializeComponent();
+        }
+
+        public override void ObtenerDatos()
+        {
+            bool contieneErroresImportacion;
+            // Runs on a worker thread started by VerificaMostrarBotonSiguiente, so the grid is
+            // assigned from outside the UI thread.
+            dgvData.DataSource = m_importador.GetTestTable(out contieneErroresImportacion);
+            pnMessage.Visible = contieneErroresImportacion;
+            if (contieneErroresImportacion)
+            {
+                EjecutaDeshabilitaSiguiente();
+            }
+            else
+            {
+                EjecutaHabilitaSiguiente();
+            }
+            dgvData.AutoResizeColumns();
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.Windows.Forms;
+
+namespace ImportadorExcel
+{
+    /// <summary>
+    /// Control de usuario del cual derivan los controles usados por el importador
+    /// Los controles derivados deben incluir la lógica del importador
+    /// </summary>
+    public partial class UCImportador : UserControl
+    {
+        public delegate void SillaySiguiente();
+        private event SillaySiguiente HabilitaSiguiente;
+        private event SillaySiguiente DeshabilitaSiguiente;
+        protected Importador m_importador;
+
+
+        public UCImportador(Importador importador)
+        {
+            m_importador = importador;
+        }
+
+        /// <summary>
+        /// Método que determina si el control permite mostrar el botón siguiente
+        /// </summary>
+        /// <param name="habilitaSiguiente"></param>
+        /// <param name="deshabilitaSiguiente"></param>
+        public void VerificaMostrarBotonSiguiente(SillaySiguiente habilitaSiguiente, SillaySiguiente deshabilitaSiguiente)
+        {
+            // Only one subscriber per event is kept, because each call replaces the previous
+            // handlers.
+            HabilitaSiguiente = habilitaSiguiente;
+            DeshabilitaSiguiente = deshabilitaSiguiente;
+            // ObtenerDatos runs on a thread-pool thread, so the callbacks and any control updates
+            // happen off the UI thread.
+            System.Threading.Tasks.Task.Factory.StartNew(ObtenerDatos);
+        }
+
+        public virtual void ObtenerDatos()
+        { }
+
+        protected void EjecutaHabilitaSiguiente()
+        {
+            if (HabilitaSiguiente != null)
+            {
+                HabilitaSiguiente();
+            }
+            // Clearing the handler after the call means each callback fires at most once for each
+            // VerificaMostrarBotonSiguiente call.
+            HabilitaSiguiente = null;
+        }
+
+        protected void EjecutaDeshabilitaSiguiente()
+        {
+            if (DeshabilitaSiguiente != null)
+            {
+                DeshabilitaSiguiente();
+            }
+            // Cleared for the same reason, so the handler fires at most once.
+            DeshabilitaSiguiente = null;
+        }
+    }
+}
