@@ -42,6 +42,7 @@ namespace TALTALIO
                 ControlObraModel.Instance.ObraImportar = file;
             else
                 ControlObraModel.Instance.ObraImportar = null;
+            new Spash().ShowDialog();
             FormMain m = new FormMain();
             // The view manager must know the host panel before the first ChangeView.
             ViewManagerService.Instance.Init(m.PanelMain, "TALTALIO");

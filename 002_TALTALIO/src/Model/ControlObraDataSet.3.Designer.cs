@@ -843,6 +843,386 @@ namespace TALTALIO.Model {
             public void SetH_ErrorEnsayoPenetracionTNull() {
                 this[this.tableDatosInforme.H_ErrorEnsayoPenetracionTColumn] = global::System.Convert.DBNull;
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorEnsayoPenetracionZNull() {
+                return this.IsNull(this.tableDatosInforme.H_ErrorEnsayoPenetracionZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorEnsayoPenetracionZNull() {
+                this[this.tableDatosInforme.H_ErrorEnsayoPenetracionZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorFcDosifNull() {
+                return this.IsNull(this.tableDatosInforme.H_ErrorFcDosifColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorFcDosifNull() {
+                this[this.tableDatosInforme.H_ErrorFcDosifColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorRelacionAguaCementoNull() {
+                return this.IsNull(this.tableDatosInforme.H_ErrorRelacionAguaCementoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorRelacionAguaCementoNull() {
+                this[this.tableDatosInforme.H_ErrorRelacionAguaCementoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorResistenciaNull() {
+                return this.IsNull(this.tableDatosInforme.H_ErrorResistenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorResistenciaNull() {
+                this[this.tableDatosInforme.H_ErrorResistenciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsA_TensionPrincipalNull() {
+                return this.IsNull(this.tableDatosInforme.A_TensionPrincipalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetA_TensionPrincipalNull() {
+                this[this.tableDatosInforme.A_TensionPrincipalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsA_ElementosNull() {
+                return this.IsNull(this.tableDatosInforme.A_ElementosColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetA_ElementosNull() {
+                this[this.tableDatosInforme.A_ElementosColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_NombreLoteNull() {
+                return this.IsNull(this.tableDatosInforme.L_NombreLoteColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_NombreLoteNull() {
+                this[this.tableDatosInforme.L_NombreLoteColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_ElementosNull() {
+                return this.IsNull(this.tableDatosInforme.L_ElementosColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_ElementosNull() {
+                this[this.tableDatosInforme.L_ElementosColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_AceptacionNull() {
+                return this.IsNull(this.tableDatosInforme.L_AceptacionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_AceptacionNull() {
+                this[this.tableDatosInforme.L_AceptacionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_RechazableAceptableNull() {
+                return this.IsNull(this.tableDatosInforme.L_RechazableAceptableColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_RechazableAceptableNull() {
+                this[this.tableDatosInforme.L_RechazableAceptableColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_NoAceptableDirectoNull() {
+                return this.IsNull(this.tableDatosInforme.L_NoAceptableDirectoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_NoAceptableDirectoNull() {
+                this[this.tableDatosInforme.L_NoAceptableDirectoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_EnsayosComplementariosNull() {
+                return this.IsNull(this.tableDatosInforme.L_EnsayosComplementariosColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_EnsayosComplementariosNull() {
+                this[this.tableDatosInforme.L_EnsayosComplementariosColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_Observaciones_ECNull() {
+                return this.IsNull(this.tableDatosInforme.L_Observaciones_ECColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_Observaciones_ECNull() {
+                this[this.tableDatosInforme.L_Observaciones_ECColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_ErrorTiempoEntreAmasadasNull() {
+                return this.IsNull(this.tableDatosInforme.L_ErrorTiempoEntreAmasadasColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_ErrorTiempoEntreAmasadasNull() {
+                this[this.tableDatosInforme.L_ErrorTiempoEntreAmasadasColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_VolumenNull() {
+                return this.IsNull(this.tableDatosInforme.L_VolumenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_VolumenNull() {
+                this[this.tableDatosInforme.L_VolumenColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_TipoControlNull() {
+                return this.IsNull(this.tableDatosInforme.L_TipoControlColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_TipoControlNull() {
+                this[this.tableDatosInforme.L_TipoControlColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_CasoNull() {
+                return this.IsNull(this.tableDatosInforme.L_CasoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_CasoNull() {
+                this[this.tableDatosInforme.L_CasoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_fxmNull() {
+                return this.IsNull(this.tableDatosInforme.L_fxmColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_fxmNull() {
+                this[this.tableDatosInforme.L_fxmColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_xmNull() {
+                return this.IsNull(this.tableDatosInforme.L_xmColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_xmNull() {
+                this[this.tableDatosInforme.L_xmColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_K2Null() {
+                return this.IsNull(this.tableDatosInforme.L_K2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_K2Null() {
+                this[this.tableDatosInforme.L_K2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_rNNull() {
+                return this.IsNull(this.tableDatosInforme.L_rNColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_rNNull() {
+                this[this.tableDatosInforme.L_rNColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_fx1Null() {
+                return this.IsNull(this.tableDatosInforme.L_fx1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_fx1Null() {
+                this[this.tableDatosInforme.L_fx1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_x1Null() {
+                return this.IsNull(this.tableDatosInforme.L_x1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_x1Null() {
+                this[this.tableDatosInforme.L_x1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_K3Null() {
+                return this.IsNull(this.tableDatosInforme.L_K3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_K3Null() {
+                this[this.tableDatosInforme.L_K3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_s35Null() {
+                return this.IsNull(this.tableDatosInforme.L_s35Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_s35Null() {
+                this[this.tableDatosInforme.L_s35Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_AlbaranNull() {
+                return this.IsNull(this.tableDatosInforme.M_AlbaranColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_AlbaranNull() {
+                this[this.tableDatosInforme.M_AlbaranColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_FechaAlbaranNull() {
+                return this.IsNull(this.tableDatosInforme.M_FechaAlbaranColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_FechaAlbaranNull() {
+                this[this.tableDatosInforme.M_FechaAlbaranColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_AlbaranLaboratorioNull() {
+                return this.IsNull(this.tableDatosInforme.M_AlbaranLaboratorioColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_AlbaranLaboratorioNull() {
+                this[this.tableDatosInforme.M_AlbaranLaboratorioColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_AsientoNull() {
+                return this.IsNull(this.tableDatosInforme.M_AsientoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_AsientoNull() {
+                this[this.tableDatosInforme.M_AsientoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_ResistenciaNull() {
+                return this.IsNull(this.tableDatosInforme.M_ResistenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_ResistenciaNull() {
+                this[this.tableDatosInforme.M_ResistenciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_ErrorAsientoNull() {
+                return this.IsNull(this.tableDatosInforme.M_ErrorAsientoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_ErrorAsientoNull() {
+                this[this.tableDatosInforme.M_ErrorAsientoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_ValoresPreviosNull() {
+                return this.IsNull(this.tableDatosInforme.M_ValoresPreviosColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_ValoresPreviosNull() {
+                this[this.tableDatosInforme.M_ValoresPreviosColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_AceptacionNull() {
+                return this.IsNull(this.tableDatosInforme.M_AceptacionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_AceptacionNull() {
+                this[this.tableDatosInforme.M_AceptacionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsE_DiasNull() {
+                return this.IsNull(this.tableDatosInforme.E_DiasColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetE_DiasNull() {
+                this[this.tableDatosInforme.E_DiasColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsE_ResistenciaNull() {
+                return this.IsNull(this.tableDatosInforme.E_ResistenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetE_ResistenciaNull() {
+                this[this.tableDatosInforme.E_ResistenciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsE_ResistenciaReferenciaNull() {
+                return this.IsNull(this.tableDatosInforme.E_ResistenciaReferenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetE_ResistenciaReferenciaNull() {
+                this[this.tableDatosInforme.E_ResistenciaReferenciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsL_OrdenNull() {
+                return this.IsNull(this.tableDatosInforme.L_OrdenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetL_OrdenNull() {
+                this[this.tableDatosInforme.L_OrdenColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsM_OrdenNull() {
+                return this.IsNull(this.tableDatosInforme.M_OrdenColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetM_OrdenNull() {
+                this[this.tableDatosInforme.M_OrdenColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

@@ -7,6 +7,499 @@ namespace TALTALIO.Model {
         
         public partial class DatosHormigonRow : global::System.Data.DataRow {
             
+            private DatosHormigonDataTable tableDatosHormigon;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DatosHormigonRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDatosHormigon = ((DatosHormigonDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid IDObra {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableDatosHormigon.IDObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IDObra\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.IDObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NombreObra {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.NombreObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NombreObra\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.NombreObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Descripcion {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.DescripcionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Descripcion\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.DescripcionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DireccionObra {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.DireccionObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DireccionObra\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.DireccionObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Propiedad {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.PropiedadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Propiedad\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.PropiedadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Constructora {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.ConstructoraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Constructora\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.ConstructoraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Referencia {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.ReferenciaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Referencia\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.ReferenciaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Laboratorio {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.LaboratorioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Laboratorio\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.LaboratorioColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Observaciones {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.ObservacionesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Observaciones\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.ObservacionesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeclaracionResponsable {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosHormigon.DeclaracionResponsableColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeclaracionResponsable\' in table \'DatosHormigon\' is DBNull." +
+                                "", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.DeclaracionResponsableColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AcreditacionLaboratorio {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosHormigon.AcreditacionLaboratorioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AcreditacionLaboratorio\' in table \'DatosHormigon\' is DBNull" +
+                                ".", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.AcreditacionLaboratorioColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MostrarDatosObra {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosHormigon.MostrarDatosObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MostrarDatosObra\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.MostrarDatosObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MostrarControlPrevio {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosHormigon.MostrarControlPrevioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MostrarControlPrevio\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.MostrarControlPrevioColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MostrarDocumentacionFinal {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosHormigon.MostrarDocumentacionFinalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MostrarDocumentacionFinal\' in table \'DatosHormigon\' is DBNu" +
+                                "ll.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.MostrarDocumentacionFinalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool NumLotesInf3 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosHormigon.NumLotesInf3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NumLotesInf3\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.NumLotesInf3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string S_NombreSuministrador {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.S_NombreSuministradorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'S_NombreSuministrador\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.S_NombreSuministradorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int S_ConformidadMateriales {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosHormigon.S_ConformidadMaterialesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'S_ConformidadMateriales\' in table \'DatosHormigon\' is DBNull" +
+                                ".", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.S_ConformidadMaterialesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int S_DocimentacionInspeccion {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosHormigon.S_DocimentacionInspeccionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'S_DocimentacionInspeccion\' in table \'DatosHormigon\' is DBNu" +
+                                "ll.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.S_DocimentacionInspeccionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_NombreHormigon {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.H_NombreHormigonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_NombreHormigon\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_NombreHormigonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double H_fck {
+                get {
+                    try {
+                        return ((double)(this[this.tableDatosHormigon.H_fckColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_fck\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_fckColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_TipoHormigon {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.H_TipoHormigonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_TipoHormigon\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_TipoHormigonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_Consistencia {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.H_ConsistenciaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_Consistencia\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_ConsistenciaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double H_TMArido {
+                get {
+                    try {
+                        return ((double)(this[this.tableDatosHormigon.H_TMAridoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_TMArido\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_TMAridoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_Ambiente {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.H_AmbienteColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_Ambiente\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_AmbienteColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool H_DOR {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosHormigon.H_DORColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_DOR\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_DORColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int H_DeclaracionDOR {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosHormigon.H_DeclaracionDORColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_DeclaracionDOR\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_DeclaracionDORColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double H_f1Dosif {
+                get {
+                    try {
+                        return ((double)(this[this.tableDatosHormigon.H_f1DosifColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_f1Dosif\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_f1DosifColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double H_f2Dosif {
+                get {
+                    try {
+                        return ((double)(this[this.tableDatosHormigon.H_f2DosifColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_f2Dosif\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_f2DosifColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double H_f3Dosif {
+                get {
+                    try {
+                        return ((double)(this[this.tableDatosHormigon.H_f3DosifColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_f3Dosif\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_f3DosifColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double H_fDosif {
+                get {
+                    try {
+                        return ((double)(this[this.tableDatosHormigon.H_fDosifColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_fDosif\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_fDosifColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.DateTime H_FechaEnsayos {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tableDatosHormigon.H_FechaEnsayosColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_FechaEnsayos\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_FechaEnsayosColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_NivelGarantia {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosHormigon.H_NivelGarantiaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_NivelGarantia\' in table \'DatosHormigon\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosHormigon.H_NivelGarantiaColumn] = value;
+                }
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string H_Observaciones {
                 get {
@@ -871,6 +1364,281 @@ namespace TALTALIO.Model {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsH_ExperienciaNull() {
                 return this.IsNull(this.tableDatosHormigon.H_ExperienciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ExperienciaNull() {
+                this[this.tableDatosHormigon.H_ExperienciaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoEnsayosPreviosNull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoEnsayosPreviosColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoEnsayosPreviosNull() {
+                this[this.tableDatosHormigon.H_CertificadoEnsayosPreviosColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoEnsayosCaracteristicosNull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoEnsayosCaracteristicosColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoEnsayosCaracteristicosNull() {
+                this[this.tableDatosHormigon.H_CertificadoEnsayosCaracteristicosColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoDosificacionNull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoDosificacionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoDosificacionNull() {
+                this[this.tableDatosHormigon.H_CertificadoDosificacionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_AcreditacionLaboratorioNull() {
+                return this.IsNull(this.tableDatosHormigon.H_AcreditacionLaboratorioColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_AcreditacionLaboratorioNull() {
+                this[this.tableDatosHormigon.H_AcreditacionLaboratorioColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_DesignacionTipificadaNull() {
+                return this.IsNull(this.tableDatosHormigon.H_DesignacionTipificadaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_DesignacionTipificadaNull() {
+                this[this.tableDatosHormigon.H_DesignacionTipificadaColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_TipoCementoNull() {
+                return this.IsNull(this.tableDatosHormigon.H_TipoCementoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_TipoCementoNull() {
+                this[this.tableDatosHormigon.H_TipoCementoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoConformidadCENull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoConformidadCEColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoConformidadCENull() {
+                this[this.tableDatosHormigon.H_CertificadoConformidadCEColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoProductoNull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoProductoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoProductoNull() {
+                this[this.tableDatosHormigon.H_CertificadoProductoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ContenidoCementoNull() {
+                return this.IsNull(this.tableDatosHormigon.H_ContenidoCementoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ContenidoCementoNull() {
+                this[this.tableDatosHormigon.H_ContenidoCementoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoResistenciaCompresionNull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoResistenciaCompresionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoResistenciaCompresionNull() {
+                this[this.tableDatosHormigon.H_CertificadoResistenciaCompresionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoSuministroNull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoSuministroColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoSuministroNull() {
+                this[this.tableDatosHormigon.H_CertificadoSuministroColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_CertificadoHormigonesNull() {
+                return this.IsNull(this.tableDatosHormigon.H_CertificadoHormigonesColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_CertificadoHormigonesNull() {
+                this[this.tableDatosHormigon.H_CertificadoHormigonesColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_DocumentacionAdicionalNull() {
+                return this.IsNull(this.tableDatosHormigon.H_DocumentacionAdicionalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_DocumentacionAdicionalNull() {
+                this[this.tableDatosHormigon.H_DocumentacionAdicionalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_DescripcionAdicionalNull() {
+                return this.IsNull(this.tableDatosHormigon.H_DescripcionAdicionalColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_DescripcionAdicionalNull() {
+                this[this.tableDatosHormigon.H_DescripcionAdicionalColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_NecesitaEnsayoPenetracionNull() {
+                return this.IsNull(this.tableDatosHormigon.H_NecesitaEnsayoPenetracionColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_NecesitaEnsayoPenetracionNull() {
+                this[this.tableDatosHormigon.H_NecesitaEnsayoPenetracionColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_T1Null() {
+                return this.IsNull(this.tableDatosHormigon.H_T1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_T1Null() {
+                this[this.tableDatosHormigon.H_T1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_T2Null() {
+                return this.IsNull(this.tableDatosHormigon.H_T2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_T2Null() {
+                this[this.tableDatosHormigon.H_T2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_T3Null() {
+                return this.IsNull(this.tableDatosHormigon.H_T3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_T3Null() {
+                this[this.tableDatosHormigon.H_T3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_Z1Null() {
+                return this.IsNull(this.tableDatosHormigon.H_Z1Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_Z1Null() {
+                this[this.tableDatosHormigon.H_Z1Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_Z2Null() {
+                return this.IsNull(this.tableDatosHormigon.H_Z2Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_Z2Null() {
+                this[this.tableDatosHormigon.H_Z2Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_Z3Null() {
+                return this.IsNull(this.tableDatosHormigon.H_Z3Column);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_Z3Null() {
+                this[this.tableDatosHormigon.H_Z3Column] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorContenidoCementoNull() {
+                return this.IsNull(this.tableDatosHormigon.H_ErrorContenidoCementoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorContenidoCementoNull() {
+                this[this.tableDatosHormigon.H_ErrorContenidoCementoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorEnsayoPenetracionTNull() {
+                return this.IsNull(this.tableDatosHormigon.H_ErrorEnsayoPenetracionTColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorEnsayoPenetracionTNull() {
+                this[this.tableDatosHormigon.H_ErrorEnsayoPenetracionTColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorEnsayoPenetracionZNull() {
+                return this.IsNull(this.tableDatosHormigon.H_ErrorEnsayoPenetracionZColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorEnsayoPenetracionZNull() {
+                this[this.tableDatosHormigon.H_ErrorEnsayoPenetracionZColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorFcDosifNull() {
+                return this.IsNull(this.tableDatosHormigon.H_ErrorFcDosifColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorFcDosifNull() {
+                this[this.tableDatosHormigon.H_ErrorFcDosifColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorRelacionAguaCementoNull() {
+                return this.IsNull(this.tableDatosHormigon.H_ErrorRelacionAguaCementoColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorRelacionAguaCementoNull() {
+                this[this.tableDatosHormigon.H_ErrorRelacionAguaCementoColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsH_ErrorResistenciaNull() {
+                return this.IsNull(this.tableDatosHormigon.H_ErrorResistenciaColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetH_ErrorResistenciaNull() {
+                this[this.tableDatosHormigon.H_ErrorResistenciaColumn] = global::System.Convert.DBNull;
             }
         }
     }

@@ -6,6 +6,496 @@ namespace TALTALIO.Model {
         public partial class DatosInformeDataTable : global::System.Data.TypedTableBase<DatosInformeRow> {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IDObraColumn {
+                get {
+                    return this.columnIDObra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NombreObraColumn {
+                get {
+                    return this.columnNombreObra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescripcionColumn {
+                get {
+                    return this.columnDescripcion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DireccionObraColumn {
+                get {
+                    return this.columnDireccionObra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PropiedadColumn {
+                get {
+                    return this.columnPropiedad;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ConstructoraColumn {
+                get {
+                    return this.columnConstructora;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ReferenciaColumn {
+                get {
+                    return this.columnReferencia;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LaboratorioColumn {
+                get {
+                    return this.columnLaboratorio;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ObservacionesColumn {
+                get {
+                    return this.columnObservaciones;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DeclaracionResponsableColumn {
+                get {
+                    return this.columnDeclaracionResponsable;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AcreditacionLaboratorioColumn {
+                get {
+                    return this.columnAcreditacionLaboratorio;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MuestraAutocontrolColumn {
+                get {
+                    return this.columnMuestraAutocontrol;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MostrarDatosObraColumn {
+                get {
+                    return this.columnMostrarDatosObra;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MostrarControlPrevioColumn {
+                get {
+                    return this.columnMostrarControlPrevio;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MostrarDocumentacionFinalColumn {
+                get {
+                    return this.columnMostrarDocumentacionFinal;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumLotesInf3Column {
+                get {
+                    return this.columnNumLotesInf3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn S_NombreSuministradorColumn {
+                get {
+                    return this.columnS_NombreSuministrador;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn S_ConformidadMaterialesColumn {
+                get {
+                    return this.columnS_ConformidadMateriales;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn S_DocimentacionInspeccionColumn {
+                get {
+                    return this.columnS_DocimentacionInspeccion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_NombreHormigonColumn {
+                get {
+                    return this.columnH_NombreHormigon;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_fckColumn {
+                get {
+                    return this.columnH_fck;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_TipoHormigonColumn {
+                get {
+                    return this.columnH_TipoHormigon;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ConsistenciaColumn {
+                get {
+                    return this.columnH_Consistencia;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_TMAridoColumn {
+                get {
+                    return this.columnH_TMArido;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_AmbienteColumn {
+                get {
+                    return this.columnH_Ambiente;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_DORColumn {
+                get {
+                    return this.columnH_DOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_DeclaracionDORColumn {
+                get {
+                    return this.columnH_DeclaracionDOR;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_f1DosifColumn {
+                get {
+                    return this.columnH_f1Dosif;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_f2DosifColumn {
+                get {
+                    return this.columnH_f2Dosif;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_f3DosifColumn {
+                get {
+                    return this.columnH_f3Dosif;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_fDosifColumn {
+                get {
+                    return this.columnH_fDosif;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_FechaEnsayosColumn {
+                get {
+                    return this.columnH_FechaEnsayos;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_NivelGarantiaColumn {
+                get {
+                    return this.columnH_NivelGarantia;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ObservacionesColumn {
+                get {
+                    return this.columnH_Observaciones;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_PeriodoValidezColumn {
+                get {
+                    return this.columnH_PeriodoValidez;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ProfundidadPenetracionAguaColumn {
+                get {
+                    return this.columnH_ProfundidadPenetracionAgua;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_RelacionAguaCementoColumn {
+                get {
+                    return this.columnH_RelacionAguaCemento;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ExperienciaColumn {
+                get {
+                    return this.columnH_Experiencia;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoEnsayosPreviosColumn {
+                get {
+                    return this.columnH_CertificadoEnsayosPrevios;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoEnsayosCaracteristicosColumn {
+                get {
+                    return this.columnH_CertificadoEnsayosCaracteristicos;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoDosificacionColumn {
+                get {
+                    return this.columnH_CertificadoDosificacion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_AcreditacionLaboratorioColumn {
+                get {
+                    return this.columnH_AcreditacionLaboratorio;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_DesignacionTipificadaColumn {
+                get {
+                    return this.columnH_DesignacionTipificada;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_TipoCementoColumn {
+                get {
+                    return this.columnH_TipoCemento;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoConformidadCEColumn {
+                get {
+                    return this.columnH_CertificadoConformidadCE;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoProductoColumn {
+                get {
+                    return this.columnH_CertificadoProducto;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ContenidoCementoColumn {
+                get {
+                    return this.columnH_ContenidoCemento;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoResistenciaCompresionColumn {
+                get {
+                    return this.columnH_CertificadoResistenciaCompresion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoSuministroColumn {
+                get {
+                    return this.columnH_CertificadoSuministro;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_CertificadoHormigonesColumn {
+                get {
+                    return this.columnH_CertificadoHormigones;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_DocumentacionAdicionalColumn {
+                get {
+                    return this.columnH_DocumentacionAdicional;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_DescripcionAdicionalColumn {
+                get {
+                    return this.columnH_DescripcionAdicional;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_NecesitaEnsayoPenetracionColumn {
+                get {
+                    return this.columnH_NecesitaEnsayoPenetracion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_T1Column {
+                get {
+                    return this.columnH_T1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_T2Column {
+                get {
+                    return this.columnH_T2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_T3Column {
+                get {
+                    return this.columnH_T3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_Z1Column {
+                get {
+                    return this.columnH_Z1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_Z2Column {
+                get {
+                    return this.columnH_Z2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_Z3Column {
+                get {
+                    return this.columnH_Z3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ErrorContenidoCementoColumn {
+                get {
+                    return this.columnH_ErrorContenidoCemento;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ErrorEnsayoPenetracionTColumn {
+                get {
+                    return this.columnH_ErrorEnsayoPenetracionT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ErrorEnsayoPenetracionZColumn {
+                get {
+                    return this.columnH_ErrorEnsayoPenetracionZ;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ErrorFcDosifColumn {
+                get {
+                    return this.columnH_ErrorFcDosif;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ErrorRelacionAguaCementoColumn {
+                get {
+                    return this.columnH_ErrorRelacionAguaCemento;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn H_ErrorResistenciaColumn {
+                get {
+                    return this.columnH_ErrorResistencia;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_TensionPrincipalColumn {
+                get {
+                    return this.columnA_TensionPrincipal;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_ElementosColumn {
+                get {
+                    return this.columnA_Elementos;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L_NombreLoteColumn {
+                get {
+                    return this.columnL_NombreLote;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L_ElementosColumn {
+                get {
+                    return this.columnL_Elementos;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn L_AceptacionColumn {
+                get {
+                    return this.columnL_Aceptacion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn L_RechazableAceptableColumn {
                 get {
                     return this.columnL_RechazableAceptable;
@@ -223,41 +713,13 @@ namespace TALTALIO.Model {
                 }
             }
 
-            public event DatosInformeRowChangeEventHandler DatosInformeRowChanging {
-                add {
-                    this.bs += value;
-                }
-                remove {
-                    this.bs -= value;
-                }
-            }
+            public event DatosInformeRowChangeEventHandler DatosInformeRowChanging;
 
-            public event DatosInformeRowChangeEventHandler DatosInformeRowChanged {
-                add {
-                    this.bt += value;
-                }
-                remove {
-                    this.bt -= value;
-                }
-            }
+            public event DatosInformeRowChangeEventHandler DatosInformeRowChanged;
 
-            public event DatosInformeRowChangeEventHandler DatosInformeRowDeleting {
-                add {
-                    this.bu += value;
-                }
-                remove {
-                    this.bu -= value;
-                }
-            }
+            public event DatosInformeRowChangeEventHandler DatosInformeRowDeleting;
 
-            public event DatosInformeRowChangeEventHandler DatosInformeRowDeleted {
-                add {
-                    this.bv += value;
-                }
-                remove {
-                    this.bv -= value;
-                }
-            }
+            public event DatosInformeRowChangeEventHandler DatosInformeRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDatosInformeRow(DatosInformeRow row) {

@@ -10,6 +10,363 @@ namespace TALTALIO.Model {
         ///</summary>
         public partial class DatosInformeRow : global::System.Data.DataRow {
             
+            private DatosInformeDataTable tableDatosInforme;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal DatosInformeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableDatosInforme = ((DatosInformeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public System.Guid IDObra {
+                get {
+                    try {
+                        return ((global::System.Guid)(this[this.tableDatosInforme.IDObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'IDObra\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.IDObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NombreObra {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.NombreObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NombreObra\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.NombreObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Descripcion {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.DescripcionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Descripcion\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.DescripcionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DireccionObra {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.DireccionObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DireccionObra\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.DireccionObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Propiedad {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.PropiedadColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Propiedad\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.PropiedadColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Constructora {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.ConstructoraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Constructora\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.ConstructoraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Referencia {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.ReferenciaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Referencia\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.ReferenciaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Laboratorio {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.LaboratorioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Laboratorio\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.LaboratorioColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Observaciones {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.ObservacionesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Observaciones\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.ObservacionesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int DeclaracionResponsable {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosInforme.DeclaracionResponsableColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DeclaracionResponsable\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.DeclaracionResponsableColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AcreditacionLaboratorio {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosInforme.AcreditacionLaboratorioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'AcreditacionLaboratorio\' in table \'DatosInforme\' is DBNull." +
+                                "", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.AcreditacionLaboratorioColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MuestraAutocontrol {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosInforme.MuestraAutocontrolColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MuestraAutocontrol\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.MuestraAutocontrolColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MostrarDatosObra {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosInforme.MostrarDatosObraColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MostrarDatosObra\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.MostrarDatosObraColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MostrarControlPrevio {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosInforme.MostrarControlPrevioColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MostrarControlPrevio\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.MostrarControlPrevioColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool MostrarDocumentacionFinal {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosInforme.MostrarDocumentacionFinalColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MostrarDocumentacionFinal\' in table \'DatosInforme\' is DBNul" +
+                                "l.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.MostrarDocumentacionFinalColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool NumLotesInf3 {
+                get {
+                    try {
+                        return ((bool)(this[this.tableDatosInforme.NumLotesInf3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NumLotesInf3\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.NumLotesInf3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string S_NombreSuministrador {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.S_NombreSuministradorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'S_NombreSuministrador\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.S_NombreSuministradorColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int S_ConformidadMateriales {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosInforme.S_ConformidadMaterialesColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'S_ConformidadMateriales\' in table \'DatosInforme\' is DBNull." +
+                                "", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.S_ConformidadMaterialesColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int S_DocimentacionInspeccion {
+                get {
+                    try {
+                        return ((int)(this[this.tableDatosInforme.S_DocimentacionInspeccionColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'S_DocimentacionInspeccion\' in table \'DatosInforme\' is DBNul" +
+                                "l.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.S_DocimentacionInspeccionColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_NombreHormigon {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.H_NombreHormigonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_NombreHormigon\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.H_NombreHormigonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double H_fck {
+                get {
+                    try {
+                        return ((double)(this[this.tableDatosInforme.H_fckColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_fck\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.H_fckColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_TipoHormigon {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.H_TipoHormigonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_TipoHormigon\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.H_TipoHormigonColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string H_Consistencia {
+                get {
+                    try {
+                        return ((string)(this[this.tableDatosInforme.H_ConsistenciaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'H_Consistencia\' in table \'DatosInforme\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableDatosInforme.H_ConsistenciaColumn] = value;
+                }
+            }
+            
             /// <summary>
             /// The getter unboxes the stored value directly. It succeeds only when the cell holds a
             /// boxed double. Reading a DBNull cell raises InvalidCastException, which is rethrown

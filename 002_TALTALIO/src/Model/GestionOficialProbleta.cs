@@ -14,5 +14,11 @@ namespace TALTALIO.Model
     
     public enum TipoFactor { Volumen, Superficie, Plantas, Tiempo}
 
+    /// <summary>
+    /// Main stress of an element: the values are the indices that COAplicacion.TensionPrincipal
+    /// uses (0 compression, 1 bending, 2 massive elements).
+    /// </summary>
+    public enum TensionPrincipal { Compresión, Corte, Macizos }
+
     public enum NivelError { Error, Advertencia, Informacion }
 }

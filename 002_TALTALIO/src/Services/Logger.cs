@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Windows.Forms;
 
 using TALTALIO.Properties;
 
@@ -22,11 +24,34 @@ namespace TALTALIO.Services
 
         public static void Log(LogArea area, LogLevel level, string resumen, Exception ex)
         {
+            LogMessage(area, level, resumen, ex.ToString());
         }
 
+        /// <summary>
+        /// The log file lives in the program's data folder.
+        /// </summary>
+        public static string LogFile
+        {
+            get { return Path.Combine(Application.UserAppDataPath, Resources.AppName + ".log"); }
+        }
+
+        /// <summary>
+        /// Writes one line for an entry whose area is among Areas and whose level is at least as
+        /// severe as MinLogLevel (Error is the most severe).
+        /// </summary>
         static void LogMessage(LogArea area, LogLevel level, string resumen, string descripcion)
         {
+            if (((int)area & Areas) == 0 || level > MinLogLevel)
+                return;
+            string linea = string.Format("\"{0:yyyy-MM-dd HH:mm:ss}\";\"{1}\";\"{2}\";\"{3}\";\"{4}\"",
+                DateTime.Now, area, level, Normalize(resumen), Normalize(descripcion));
+            lock (s_lock)
+            {
+                File.AppendAllText(LogFile, linea + Environment.NewLine);
+            }
         }
+
+        static readonly object s_lock = new object();
 
 
         /// <summary>
