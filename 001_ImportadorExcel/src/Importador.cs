@@ -55,7 +55,7 @@ namespace ImportadorExcel
                 }
                 else
                 {
-                    return m_columnasOrigen.Select(er => string.Format("Columna {0}", er.Start.Column + 1)).ToArray();
+                    return m_columnasOrigen.Select(er => string.Format("Columna {0}", er.Start.Column)).ToArray();
                 }
             }
         }

@@ -16,8 +16,8 @@ namespace ImportadorExcel
         public override void ObtenerDatos()
         {
             bool contieneErroresImportacion;
-            // Runs on a worker thread started by VerificaMostrarBotonSiguiente, so the grid is
-            // assigned from outside the UI thread.
+            // Runs on the UI thread, queued by VerificaMostrarBotonSiguiente, so the grid is
+            // assigned directly.
             dgvData.DataSource = m_importador.GetTestTable(out contieneErroresImportacion);
             pnMessage.Visible = contieneErroresImportacion;
             if (contieneErroresImportacion)

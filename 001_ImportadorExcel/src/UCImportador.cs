@@ -30,9 +30,9 @@ namespace ImportadorExcel
             // handlers.
             HabilitaSiguiente = habilitaSiguiente;
             DeshabilitaSiguiente = deshabilitaSiguiente;
-            // ObtenerDatos runs on a thread-pool thread, so the callbacks and any control updates
-            // happen off the UI thread.
-            System.Threading.Tasks.Task.Factory.StartNew(ObtenerDatos);
+            // ObtenerDatos is queued on the UI thread of the form holding the page, so it runs
+            // after the page is shown and the callbacks and control updates happen on that thread.
+            BeginInvoke(new MethodInvoker(ObtenerDatos));
         }
 
         public virtual void ObtenerDatos()

@@ -17,14 +17,14 @@ namespace ImportadorExcel
         {
             bool contieneErrores;
             DataTable errores = m_importador.ExportarDatos(out contieneErrores);
-            dgvErrores.DataSource = errores;
             if (errores != null)
             {
                 // The row number and the reason are shown first, before the row's values.
-                dgvErrores.Columns["Fila"].DisplayIndex = 0;
-                dgvErrores.Columns["Error"].DisplayIndex = 1;
-                dgvErrores.AutoResizeColumns();
+                errores.Columns["Fila"].SetOrdinal(0);
+                errores.Columns["Error"].SetOrdinal(1);
             }
+            dgvErrores.DataSource = errores;
+            dgvErrores.AutoResizeColumns();
             lblFilasLeidas.Text = string.Format("Filas leídas: {0}", m_importador.TotalFilasLeidas);
             lblFilasImportadas.Text = string.Format("Filas importadas: {0}", m_importador.TotalFilasImportadas);
             EjecutaHabilitaSiguiente();

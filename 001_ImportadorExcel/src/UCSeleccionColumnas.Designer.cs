@@ -51,17 +51,16 @@ namespace ImportadorExcel
             this.dgvColumnas.TabIndex = 0;
             this.dgvColumnas.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvColumnas_CellValueChanged);
             this.dgvColumnas.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgvColumnas_CurrentCellDirtyStateChanged);
+            this.dgvColumnas.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvColumnas_EditingControlShowing);
             // 
             // colDestino
             // 
-            this.colDestino.DataPropertyName = "Destino";
             this.colDestino.HeaderText = "Columna destino";
             this.colDestino.Name = "colDestino";
             this.colDestino.ReadOnly = true;
             // 
             // colOrigen
             // 
-            this.colOrigen.DataPropertyName = "Origen";
             this.colOrigen.HeaderText = "Columna origen";
             this.colOrigen.Name = "colOrigen";
             // 

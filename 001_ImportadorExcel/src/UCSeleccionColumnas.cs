@@ -14,31 +14,26 @@ namespace ImportadorExcel
         /// </summary>
         public event EventHandler AsociacionModificada;
 
+        private string[] m_columnas;
+
         public UCSeleccionColumnas(Importador importador) : base(importador)
         {
             InitializeComponent();
-            string[] columnas = m_importador.Columnas;
-            DataTable origenes = new DataTable();
-            origenes.Columns.Add("Indice", typeof(int));
-            origenes.Columns.Add("Nombre", typeof(string));
-            for (int i = 0; i < columnas.Length; i++)
-            {
-                origenes.Rows.Add(i, columnas[i]);
-            }
-            // An index kept from an earlier sheet or first row may point past the current source
-            // columns, so it is cleared before the grid shows it.
+            m_columnas = m_importador.Columnas;
+            colOrigen.Items.AddRange(m_columnas);
+            // The grid is filled by hand and each choice is written back as an index into
+            // Columnas, because Mono's combo cells ignore ValueMember and DisplayMember.
             foreach (DataRow registro in m_importador.AsociacionColumnas.Rows)
             {
-                if (registro["Origen"] != DBNull.Value && (int)registro["Origen"] >= columnas.Length)
+                // An index kept from an earlier sheet or first row may point past the current
+                // source columns, so it is cleared.
+                if (registro["Origen"] != DBNull.Value && (int)registro["Origen"] >= m_columnas.Length)
                 {
                     registro["Origen"] = DBNull.Value;
                 }
+                dgvColumnas.Rows.Add(registro["Destino"],
+                    registro["Origen"] == DBNull.Value ? null : m_columnas[(int)registro["Origen"]]);
             }
-            colOrigen.DataSource = origenes;
-            colOrigen.ValueMember = "Indice";
-            colOrigen.DisplayMember = "Nombre";
-            dgvColumnas.AutoGenerateColumns = false;
-            dgvColumnas.DataSource = m_importador.AsociacionColumnas;
         }
 
         /// <summary>
@@ -67,9 +62,32 @@ namespace ImportadorExcel
             }
         }
 
+        private void dgvColumnas_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            // Mono does not mark the cell dirty when the combo selection changes, so the choice is
+            // committed from the combo itself as well.
+            ComboBox combo = e.Control as ComboBox;
+            if (combo != null)
+            {
+                combo.SelectionChangeCommitted -= combo_SelectionChangeCommitted;
+                combo.SelectionChangeCommitted += combo_SelectionChangeCommitted;
+            }
+        }
+
+        private void combo_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            dgvColumnas.NotifyCurrentCellDirty(true);
+            dgvColumnas.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
         private void dgvColumnas_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            BindingContext[dgvColumnas.DataSource].EndCurrentEdit();
+            if (e.RowIndex < 0 || e.ColumnIndex != colOrigen.Index)
+            {
+                return;
+            }
+            int indice = Array.IndexOf(m_columnas, dgvColumnas[e.ColumnIndex, e.RowIndex].Value);
+            m_importador.AsociacionColumnas.Rows[e.RowIndex]["Origen"] = indice < 0 ? (object)DBNull.Value : indice;
             if (AsociacionModificada != null)
             {
                 AsociacionModificada(this, EventArgs.Empty);
