@@ -416,7 +416,7 @@ namespace TALTALIO.Model
         {
             get
             {
-                if (this.Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.DistintivoCalidad)
+                if (this.Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.SinDistintivo)
                 {
                     // All() is true on an empty list and Any() is false, so a lot with no batches
                     // shows no notice. A notice appears only when every batch has a result and at
@@ -691,7 +691,7 @@ namespace TALTALIO.Model
             // caso c1 aplicar caso 6.4.1.6 cotidi (limite mais restritivo)
             // caso c2= 2 : aplicar caso 6.4.2.2.2.4 e 6.4.2.2.2.5( depende do número de amasadas)
             // caso c2= 3 : aplicar caso 6.4.2.2.2.6
-            if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.DistintivoCalidad)
+            if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.SinDistintivo)
             {
                 // This is the default case. It is refined below once the number of batches and the
                 // history are known.
@@ -718,7 +718,7 @@ namespace TALTALIO.Model
             int totalDias = 0;
             TimeSpan diferencia = fechaMenor - fechaMayor;
 
-            if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.DistintivoCalidad)
+            if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.SinDistintivo)
             {
                 totalDias = 42;
             }
@@ -757,7 +757,7 @@ namespace TALTALIO.Model
                 case Model.TipoControl.Estadistico:
                     if (n >= Hormigon.NumeroMinAmasadas())
                     {
-                        if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.DistintivoCalidad)
+                        if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.SinDistintivo)
                         {
                             // At the basic level, more than six batches leaves the lot undecided
                             // rather than judging it.
