@@ -37,9 +37,13 @@ namespace TALTALIO.Presenters
 
         private void ConectarEventos()
         {
-            // The subscription holds this presenter by key; Back removes it, and leaving the
-            // screen any other way keeps UpdateTitle receiving name changes.
+            // The subscription holds this presenter by key; Close removes it when the view goes.
             ViewManagerService.Instance.Subscribe("ChangeObraName", this, UpdateTitle);
+        }
+
+        internal void Close()
+        {
+            ViewManagerService.Instance.Unsubscribe("ChangeObraName", this);
         }
 
 		public void UpdateTitle(object value)

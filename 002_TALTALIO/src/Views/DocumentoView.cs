@@ -83,8 +83,17 @@ namespace TALTALIO.Views
         private void btnVer_Click(object sender, EventArgs e)
         {
             COArchivo archivo = cbArchivos.SelectedItem as COArchivo;
-            if (archivo != null)
+            if (archivo == null)
+                return;
+            // Without a program for the file type the system throws; the user is told why.
+            try
+            {
                 Process.Start(new ProcessStartInfo(archivo.RutaArchivo()) { UseShellExecute = true });
+            }
+            catch (Exception ex)
+            {
+                Services.Message.Show(ex.Message);
+            }
         }
 
         private void btnQuitar_Click(object sender, EventArgs e)

@@ -1,0 +1,218 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using TALTALIO.Model;
+using TALTALIO.Presenters;
+using TALTALIO.Services;
+using TALTALIO.Views;
+using Xunit;
+
+namespace TALTALIO.Tests
+{
+    /// <summary>
+    /// The work screen (Obra view with its menu, statistics and work data) through the real views
+    /// and presenters.
+    /// </summary>
+    [Collection("TALTALIO")]
+    public class ObraTests : IDisposable
+    {
+        readonly string m_dir = Path.Combine(Path.GetTempPath(), "obra-tests-" + Guid.NewGuid().ToString("N"));
+        readonly Form m_form = new Form();
+        readonly Panel m_main = new Panel { Dock = DockStyle.Fill };
+        COObraRef m_ref;
+
+        public ObraTests()
+        {
+            Directory.CreateDirectory(m_dir);
+            ControlObraModel.Instance.BasePath = m_dir;
+            ControlObraModel.Instance.Init();
+            m_form.Controls.Add(m_main);
+            ViewManagerService.Instance.Init(m_main, "TALTALIO");
+            m_ref = ControlObraModel.Instance.AñadirObra();
+        }
+
+        public void Dispose()
+        {
+            ViewManagerService.Instance.DeregisterArea("main");
+            m_form.Dispose();
+            Directory.Delete(m_dir, true);
+        }
+
+        /// <summary>
+        /// Opens the stored work as the works list does; the menu opens its option when shown.
+        /// </summary>
+        ObraView Abre()
+        {
+            Status.Instance.CurrentObra = m_ref.GetObra();
+            ViewManagerService.Instance.ChangeView("main", "Obra");
+            m_form.Show();
+            Application.DoEvents();
+            return (ObraView)m_main.Controls[0];
+        }
+
+        T Busca<T>(string name) where T : Control
+        {
+            return (T)m_form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void AbrirObra_MuestraTituloMenuEstadisticaYDatos()
+        {
+            COObra obra = m_ref.GetObra();
+            obra.Nombre = "Edificio Sol";
+            obra.NLotes = 5; obra.NAceptables = 2; obra.NRechazables = 1;
+            obra.Save();
+
+            ObraView view = Abre();
+
+            Assert.Equal("Edificio Sol", view.Title);
+            Assert.Equal(m_ref, view.Obra);
+            Assert.IsType<MenuView>(Busca<Panel>("pnMenu").Controls[0]);
+            Assert.IsType<DatosObraView>(Busca<Panel>("pnDatos").Controls[0]);
+            Assert.IsType<EstadisticaView>(Busca<Panel>("pnEstadistica").Controls[0]);
+            Assert.Equal(new[] { "5", "3", "2", "1" }, new[] { "lblTotalLotes", "lblLotesRealizados", "lblAceptables", "lblRechazables" }.Select(n => Busca<Label>(n).Text));
+
+            Status.Instance.CurrentObra.NLotes = 6;
+            ViewManagerService.Instance.Notify("ChangeObraData", this, Status.Instance.CurrentObra);
+            Assert.Equal("6", Busca<Label>("lblTotalLotes").Text);
+        }
+
+        [Fact]
+        public void Renombrar_LlegaAlTitulo()
+        {
+            ObraView view = Abre();
+
+            Busca<TextBox>("txtNombre").Text = "Puente Norte";
+
+            Assert.Equal("Puente Norte", Status.Instance.CurrentObra.Nombre);
+            Assert.Equal("Puente Norte", view.Title);
+        }
+
+        [Fact]
+        public void DatosPorDefecto_PoneLasProbetasYGuarda()
+        {
+            Abre();
+            Busca<NumericUpDown>("nudNProbetas90").Value = 4;
+            Assert.Equal(4, Status.Instance.CurrentObra.NProbetas90);
+
+            Busca<Button>("btnDatosPorDefecto").PerformClick();
+
+            Assert.Equal(new[] { 2, 1, 0 }, new[] { "nudNProbetas28", "nudNProbetas7", "nudNProbetas90" }.Select(n => (int)Busca<NumericUpDown>(n).Value));
+            COObra guardada = m_ref.GetObra();
+            Assert.Equal(new[] { 2, 1, 0 }, new[] { guardada.NProbetas28, guardada.NProbetas7, guardada.NProbetas90 });
+        }
+
+        /// <summary>
+        /// Mono passes typed text to Value only on Enter or the arrows, not when the field is left.
+        /// </summary>
+        [Fact]
+        public void Numerico_LoTecleadoSeEscribeAlSalir()
+        {
+            Abre();
+            NumericUpDown nud = Busca<NumericUpDown>("nudNProbetasX");
+            nud.Focus();
+            nud.Controls.OfType<TextBox>().Single().Text = "3";
+            Busca<TextBox>("txtReferencia").Focus();
+            Application.DoEvents();
+
+            Assert.Equal(3, Status.Instance.CurrentObra.NProbetasX);
+        }
+
+        /// <summary>
+        /// Attaching is what DocumentoView does after its file dialog (SetContent with the work's
+        /// id); listing again after a reload and removing go through the view.
+        /// </summary>
+        [Fact]
+        public void Documento_AdjuntoSeGuardaConLaObraYSeQuita()
+        {
+            string origen = Path.Combine(m_dir, "acreditacion.pdf");
+            File.WriteAllText(origen, "pdf");
+            Abre();
+            COArchivo archivo = new COArchivo();
+            archivo.SetContent(origen, Status.Instance.CurrentObra.IDObra);
+            Status.Instance.CurrentObra.AcreditacionLaboratorio.Archivos.Add(archivo);
+            Busca<Button>("btnGuardar").PerformClick();
+            ViewManagerService.Instance.ClearArea("main");
+
+            Abre();
+            ComboBox archivos = (ComboBox)Busca<DocumentoView>("dvAcreditacionLaboratorio").Controls["cbArchivos"];
+            Assert.Equal("acreditacion", archivos.Text);
+            Assert.True(File.Exists(archivo.RutaArchivo()));
+
+            ((Button)Busca<DocumentoView>("dvAcreditacionLaboratorio").Controls["btnQuitar"]).PerformClick();
+            Busca<Button>("btnGuardar").PerformClick();
+
+            Assert.Empty(archivos.Items);
+            Assert.False(File.Exists(archivo.RutaArchivo()));
+            Assert.Empty(m_ref.GetObra().AcreditacionLaboratorio.Archivos);
+        }
+
+        /// <summary>
+        /// The works list view belongs to another issue: until it is merged, ChangeView("main",
+        /// "SelectorObras") throws after Back has saved and unsubscribed.
+        /// </summary>
+        [Fact]
+        public void Volver_GuardaLaObraYSueltaElTitulo()
+        {
+            ObraView view = Abre();
+            Busca<TextBox>("txtNombre").Text = "Obra guardada";
+
+            try { Busca<Button>("btnVolver").PerformClick(); }
+            catch (TypeLoadException) { }
+
+            Assert.Equal("Obra guardada", m_ref.GetObra().Nombre);
+            Assert.Equal("Obra guardada", ControlObraModel.Instance.GetObrasRef().Single().NombreObra);
+            ViewManagerService.Instance.Notify("ChangeObraName", this, "Otra");
+            Assert.Equal("Obra guardada", view.Title);
+        }
+
+        /// <summary>
+        /// Closing the window deregisters "main": the views inside drop every subscription.
+        /// </summary>
+        [Fact]
+        public void Salir_NoDejaSuscripciones()
+        {
+            ObraView view = Abre();
+            TreeNode controlPrevio = Busca<TreeView>("tvMenu").Nodes.Find("TALTALIOControlPrevio", true).Single();
+            Label total = Busca<Label>("lblTotalLotes");
+
+            ViewManagerService.Instance.DeregisterArea("main");
+            Status.Instance.CurrentObra.AddSuministrador();
+            Status.Instance.CurrentObra.NLotes = 9;
+            ViewManagerService.Instance.Notify("ChangeObraName", this, "Otra");
+            ViewManagerService.Instance.Notify("ChangeObraData", this, Status.Instance.CurrentObra);
+            ViewManagerService.Instance.Notify("UpdateStatus", this, null);
+
+            Assert.NotEqual("Otra", view.Title);
+            Assert.Equal("0", total.Text);
+            Assert.Equal(0, controlPrevio.ImageIndex);
+        }
+
+        [Fact]
+        public void Menu_HabilitaLasOpcionesSegunLaEtapa()
+        {
+            Abre();
+            TreeView tree = Busca<TreeView>("tvMenu");
+            Func<string> habilitadas = () => string.Join(",", new[] { "ControlPrevio", "Lotificacion", "Lotes", "DocumentacionFinal" }
+                .Where(n => tree.Nodes.Find("TALTALIO" + n, true).Single().ImageIndex == 1));
+            COObra obra = Status.Instance.CurrentObra;
+
+            Assert.Equal("", habilitadas());
+            tree.SelectedNode = tree.Nodes.Find("TALTALIOLotificacion", true).Single();
+            Assert.Equal("Datos Obra", tree.SelectedNode.Tag);
+
+            COSuministrador suministrador = obra.AddSuministrador();
+            ViewManagerService.Instance.Notify("UpdateStatus", this, null);
+            Assert.Equal("ControlPrevio", habilitadas());
+
+            suministrador.Hormigones.Add(new COHormigon { Tipo = "HA", Resistencia = 25, Consistencia = "B", TamMaxArido = 20, AmbienteGeneral = "IIa", Suministrador = suministrador });
+            ViewManagerService.Instance.Notify("UpdateStatus", this, null);
+            Assert.Equal("ControlPrevio,Lotificacion", habilitadas());
+
+            obra.AddAplicacion();
+            ViewManagerService.Instance.Notify("UpdateStatus", this, null);
+            Assert.Equal("ControlPrevio,Lotificacion,Lotes,DocumentacionFinal", habilitadas());
+        }
+    }
+}
