@@ -158,9 +158,9 @@ namespace TALTALIO.Tests
             ObraView view = Abre();
             Busca<TextBox>("txtNombre").Text = "Obra guardada";
 
-            try { Busca<Button>("btnVolver").PerformClick(); }
-            catch (TypeLoadException) { }
+            Busca<Button>("btnVolver").PerformClick();
 
+            Assert.IsType<SelectorObrasView>(m_main.Controls.Cast<Control>().Single());
             Assert.Equal("Obra guardada", m_ref.GetObra().Nombre);
             Assert.Equal("Obra guardada", ControlObraModel.Instance.GetObrasRef().Single().NombreObra);
             ViewManagerService.Instance.Notify("ChangeObraName", this, "Otra");
