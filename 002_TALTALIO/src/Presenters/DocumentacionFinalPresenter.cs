@@ -1,3 +1,4 @@
+using TALTALIO.Model;
 using TALTALIO.Views;
 
 namespace TALTALIO.Presenters
@@ -12,6 +13,14 @@ namespace TALTALIO.Presenters
 
             // The view's concrete list is filled once, at construction, from the current work.
             view.Hormigones = Status.Instance.CurrentObra.GetHormigones();
+        }
+
+        /// <summary>
+        /// La descripción de la documentación adicional del hormigón.
+        /// </summary>
+        internal void ActualizaDescripcion(COHormigon hormigon, string descripcion)
+        {
+            hormigon.DescripcionDocAdicional = descripcion;
         }
     }
 }

@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace TALTALIO.Views
@@ -32,6 +35,11 @@ namespace TALTALIO.Views
         DataGridView m_grid;
         List<T> m_objects;
         BindingSource m_binding = new BindingSource();
+        // The object of the current row, whose row is validated when the user leaves it.
+        T m_itemActual;
+        // Mono never raises RowValidating; GridManager raises it when the current row changes.
+        static readonly bool s_mono = Type.GetType("Mono.Runtime") != null;
+        static readonly MethodInfo s_onRowValidating = typeof(DataGridView).GetMethod("OnRowValidating", BindingFlags.NonPublic | BindingFlags.Instance);
         #endregion
 
         #region Properties
@@ -48,6 +56,7 @@ namespace TALTALIO.Views
             set
             {
                 m_objects = value;
+                m_itemActual = null;
                 m_binding.DataSource = value != null ? (object)value : typeof(T);
             }
         }
@@ -60,6 +69,20 @@ namespace TALTALIO.Views
         {
             if (m_objects == null)
                 m_binding.DataSource = typeof(T);
+            // Mono's cells are swapped for CeldaCombo and CeldaCheck, which show and give back the
+            // bound values as the .NET cells do, before the rows are made. Mono also leaves the
+            // bound columns without a value type, so edited values would reach the objects
+            // unconverted; with the type of the bound property they are parsed into it.
+            foreach (DataGridViewColumn column in m_grid.Columns)
+            {
+                if (column is DataGridViewComboBoxColumn && !(column.CellTemplate is CeldaCombo))
+                    column.CellTemplate = new CeldaCombo((DataGridViewComboBoxCell)column.CellTemplate);
+                if (column is DataGridViewCheckBoxColumn && !(column.CellTemplate is CeldaCheck))
+                    column.CellTemplate = new CeldaCheck((DataGridViewCheckBoxCell)column.CellTemplate);
+                PropertyInfo property = string.IsNullOrEmpty(column.DataPropertyName) ? null : typeof(T).GetProperty(column.DataPropertyName);
+                if (property != null && column.ValueType == null)
+                    column.ValueType = column.CellTemplate.ValueType = property.PropertyType;
+            }
             m_grid.DataSource = m_binding;
             if (m_addButton != null)
                 m_addButton.Click += new EventHandler(AddButton_Click);
@@ -69,6 +92,7 @@ namespace TALTALIO.Views
             m_grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellValueChanged);
             m_grid.CurrentCellDirtyStateChanged += new EventHandler(Grid_CurrentCellDirtyStateChanged);
             m_grid.SelectionChanged += new EventHandler(Grid_SelectionChanged);
+            m_grid.CurrentCellChanged += new EventHandler(Grid_CurrentCellChanged);
         }
 
         /// <summary>
@@ -137,6 +161,8 @@ namespace TALTALIO.Views
             T item = m_grid.Rows[e.RowIndex].DataBoundItem as T;
             if (item != null && UpdateItem != null)
                 UpdateItem(item);
+            // The update may change other properties of the object, so the row is drawn again.
+            m_grid.InvalidateRow(e.RowIndex);
         }
 
         /// <summary>
@@ -149,6 +175,33 @@ namespace TALTALIO.Views
                 m_grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
+        /// <summary>
+        /// Under Mono the row left is validated here, as .NET does before leaving it; when the
+        /// validation is cancelled the row becomes current again.
+        /// </summary>
+        void Grid_CurrentCellChanged(object sender, EventArgs e)
+        {
+            T anterior = m_itemActual;
+            m_itemActual = CurrentItem;
+            if (!s_mono || anterior == null || anterior == m_itemActual)
+                return;
+            foreach (DataGridViewRow row in m_grid.Rows)
+            {
+                if (row.DataBoundItem != anterior)
+                    continue;
+                int columna = Math.Max(m_grid.CurrentCellAddress.X, FirstVisibleColumn());
+                DataGridViewCellCancelEventArgs args = new DataGridViewCellCancelEventArgs(columna, row.Index);
+                s_onRowValidating.Invoke(m_grid, new object[] { args });
+                if (args.Cancel)
+                    m_grid.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        if (row.DataGridView == m_grid)
+                            m_grid.CurrentCell = row.Cells[columna];
+                    }));
+                return;
+            }
+        }
+
         void Grid_SelectionChanged(object sender, EventArgs e)
         {
             if (m_removeButton == null)
@@ -157,5 +210,86 @@ namespace TALTALIO.Views
             m_removeButton.Enabled = item != null && (CanDeleteItem == null || CanDeleteItem(item));
         }
         #endregion
+
+        /// <summary>
+        /// A combo cell that shows the DisplayMember of the item whose ValueMember is the cell's
+        /// value, and gives that value back when the user picks an item, as the .NET cell does.
+        /// </summary>
+        class CeldaCombo : DataGridViewComboBoxCell
+        {
+            public CeldaCombo()
+            {
+            }
+
+            public CeldaCombo(DataGridViewComboBoxCell plantilla)
+            {
+                DataSource = plantilla.DataSource;
+                DisplayMember = plantilla.DisplayMember;
+                ValueMember = plantilla.ValueMember;
+                if (plantilla.DataSource == null)
+                    Items.AddRange(plantilla.Items.Cast<object>().ToArray());
+            }
+
+            object Miembro(object item, string miembro)
+            {
+                PropertyDescriptor propiedad = string.IsNullOrEmpty(miembro) ? null : TypeDescriptor.GetProperties(item)[miembro];
+                return propiedad != null ? propiedad.GetValue(item) : item;
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                foreach (object item in Items)
+                    if (Equals(Miembro(item, ValueMember), value))
+                        return Convert.ToString(Miembro(item, DisplayMember));
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                foreach (object item in Items)
+                    if (Equals(Convert.ToString(Miembro(item, DisplayMember)), formattedValue))
+                        return Miembro(item, ValueMember);
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox combo = DataGridView.EditingControl as ComboBox;
+                if (combo != null)
+                    combo.SelectedIndex = combo.FindStringExact(Convert.ToString(initialFormattedValue));
+            }
+        }
+
+        /// <summary>
+        /// A check cell whose bound value equal to TrueValue or FalseValue (such as the int 1 for
+        /// "1") is given as a bool: Mono draws the box from bool values only.
+        /// </summary>
+        class CeldaCheck : DataGridViewCheckBoxCell
+        {
+            public CeldaCheck()
+            {
+            }
+
+            public CeldaCheck(DataGridViewCheckBoxCell plantilla)
+            {
+                TrueValue = plantilla.TrueValue;
+                FalseValue = plantilla.FalseValue;
+                IndeterminateValue = plantilla.IndeterminateValue;
+                ThreeState = plantilla.ThreeState;
+            }
+
+            protected override object GetValue(int rowIndex)
+            {
+                object valor = base.GetValue(rowIndex);
+                if (valor == null || valor is bool || valor is CheckState)
+                    return valor;
+                if (TrueValue != null && Convert.ToString(valor) == Convert.ToString(TrueValue))
+                    return true;
+                if (FalseValue != null && Convert.ToString(valor) == Convert.ToString(FalseValue))
+                    return false;
+                return valor;
+            }
+        }
     }
 }

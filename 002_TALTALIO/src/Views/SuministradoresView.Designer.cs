@@ -176,6 +176,7 @@ namespace TALTALIO.Views
 			this.dgvHormigon.Size = new System.Drawing.Size(824, 216);
 			this.dgvHormigon.TabIndex = 3;
 			this.dgvHormigon.RowValidating += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dgvHormigon_RowValidating);
+			this.dgvHormigon.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvHormigon_CellFormatting);
 			// 
 			// panel2
 			// 
