@@ -26,7 +26,8 @@ namespace TALTALIO.Tests
         {
             ControlObraModel.Instance.BasePath = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "taltalio-" + Guid.NewGuid().ToString("N"))).FullName;
             ControlObraModel.Instance.Init();
-            m_obra = ControlObraModel.Instance.AñadirObra().GetObra();
+            m_obra = new COObra();
+            m_obra.Save();
             Status.Instance.CurrentObra = m_obra;
             m_form = new Form { Width = 1000, Height = 800 };
             Panel data = new Panel { Dock = DockStyle.Fill };
@@ -39,6 +40,12 @@ namespace TALTALIO.Tests
         {
             ViewManagerService.Instance.DeregisterArea("data");
             m_form.Dispose();
+        }
+
+        COObra Recarga()
+        {
+            m_obra.Save();
+            return COObraRef.GetObra(Path.Combine(ControlObraModel.Instance.BasePath, m_obra.FileName));
         }
 
         T Muestra<T>(string vista) where T : Control
@@ -66,10 +73,11 @@ namespace TALTALIO.Tests
 
         COHormigon NuevoHormigon(string ambiente, int dor)
         {
-            COSuministrador s = m_obra.Suministradores.FirstOrDefault() ?? m_obra.AddSuministrador();
-            s.Nombre = "Hormigones del Sur";
+            if (m_obra.Suministradores.Count == 0)
+                m_obra.Suministradores.Add(new COSuministrador { Obra = m_obra, Nombre = "Hormigones del Sur" });
+            COSuministrador s = m_obra.Suministradores[0];
             COHormigon h = new COHormigon { Suministrador = s, Tipo = "HA", Resistencia = 25, Consistencia = "B", TamMaxArido = 20, AmbienteGeneral = ambiente, DOR = dor };
-            ControlObraModel.Instance.SaveHormigon(h);
+            s.Hormigones.Add(h);
             return h;
         }
 
@@ -92,8 +100,7 @@ namespace TALTALIO.Tests
             fila.Cells["DOR"].Value = fila.Cells["DOR"].ParseFormattedValue(true, fila.Cells["DOR"].InheritedStyle, null, null);
             Assert.Equal(true, fila.Cells["DOR"].Value);
 
-            m_obra.Save();
-            COObra cargada = ControlObraModel.Instance.RefFromObra(m_obra).GetObra();
+            COObra cargada = Recarga();
             COHormigon h = cargada.Suministradores.Single().Hormigones.Single();
             Assert.Equal("Hormigones del Sur", cargada.Suministradores[0].Nombre);
             Assert.Equal("HA", h.Tipo);
@@ -164,8 +171,7 @@ namespace TALTALIO.Tests
             documentos[0].Documento.Archivos.Add(archivo);
             vista.Controls.Find("txtDescripcion", true)[0].Text = "Albaranes";
 
-            m_obra.Save();
-            COHormigon h = ControlObraModel.Instance.RefFromObra(m_obra).GetObra().Suministradores[0].Hormigones[0];
+            COHormigon h = Recarga().Suministradores[0].Hormigones[0];
             Assert.True(h.CertificadoSuministro.Archivos.Single().Existe());
             Assert.Equal("Albaranes", h.DescripcionDocAdicional);
         }
