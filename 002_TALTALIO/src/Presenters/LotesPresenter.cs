@@ -52,6 +52,8 @@ namespace TALTALIO.Presenters
             // Reloads every test of the current batch rather than using the edited one, so adds,
             // edits and deletes all show.
             m_view.Ensayos = Status.Instance.CurrentAmasada.GetEnsayos();
+            // The lot's state and the statistics follow, as after an edit in the grid.
+            ActualizaEnsayo(ensayo);
         }
 
         internal void Close()

@@ -19,6 +19,10 @@ namespace TALTALIO.Views
                 dataGridViewCellStyle);
             CalendarEditingControl ctl =
                 DataGridView.EditingControl as CalendarEditingControl;
+            // Mono's text box cell puts its own text editor in place of the picker; the date is
+            // then typed in the cell.
+            if (ctl == null)
+                return;
             // An empty cell starts the editor at the current time through DefaultNewRowValue.
             if (this.Value == null)
                 ctl.Value = (DateTime)DefaultNewRowValue;
