@@ -206,10 +206,11 @@ namespace TALTALIO.Model
         #region Gestión de lotes
         /// <summary>
         /// Once any lot holds test data, lotting stops so recorded results are never regrouped.
+        /// A manual application without a concrete has no lot limits, so it is not lotted.
         /// </summary>
         internal void Lotificar()
         {
-            if (TieneDatos)
+            if (TieneDatos || Hormigon == null)
                 return;
 
             switch (TipoControl)

@@ -85,14 +85,15 @@ namespace TALTALIO.Model
 
         /// <summary>
         /// The lots that hold this element: those of its applications where it has a share, or all
-        /// of them when the application is under total control.
+        /// of them when the application is under total control. A link of 0 (as the lots panel
+        /// adds to every lot) is no share.
         /// </summary>
         private IEnumerable<COLote> Lotes()
         {
             if (Obra == null)
                 return Enumerable.Empty<COLote>();
             return Obra.Aplicaciones.Where(a => a.Elementos.Contains(this)).SelectMany(a => a.Lotes.Where(l =>
-                a.TipoControl == TipoControl.Total || l.ElementosAsociados.Any(ea => ea.Elemento == this)));
+                a.TipoControl == TipoControl.Total || l.ElementosAsociados.Any(ea => ea.Elemento == this && ea.Porcentaje > 0)));
         }
 
         /// <summary>

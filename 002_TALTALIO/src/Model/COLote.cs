@@ -925,7 +925,9 @@ namespace TALTALIO.Model
         /// <returns>Referencia al elemento. Null si no existe.</returns>
         internal COElemento GetElemento(Guid idElemento)
         {
-            return Aplicacion.GetElemento(idElemento);
+            // A lot kept for its data or edits may still hold an element that has since moved to
+            // another application, so the element is looked up in the whole work.
+            return Aplicacion.Obra.GetElemento(idElemento);
         }
 
         /// <summary>

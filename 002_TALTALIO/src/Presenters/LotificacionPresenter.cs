@@ -99,8 +99,9 @@ namespace TALTALIO.Presenters
 
         internal void EditaHormigon(COHormigon hormigon)
         {
-            // Only the concrete type is made current. CurrentElemento keeps whatever value it
-            // already had.
+            // Only the concrete type is made current; no element is, so a choice made in the
+            // tool view does not change an element picked earlier.
+            Status.Instance.CurrentElemento = null;
             Status.Instance.CurrentHormigon = hormigon;
             ViewManagerService.Instance.ChangeView("tool", "Hormigon");
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace TALTALIO.Views
@@ -32,6 +33,10 @@ namespace TALTALIO.Views
         DataGridView m_grid;
         List<T> m_objects;
         BindingSource m_binding = new BindingSource();
+        /// <summary>
+        /// Mono's combo cells ignore ValueMember and DisplayMember; see the Combo region.
+        /// </summary>
+        static readonly bool s_mono = Type.GetType("Mono.Runtime") != null;
         #endregion
 
         #region Properties
@@ -69,6 +74,11 @@ namespace TALTALIO.Views
             m_grid.CellValueChanged += new DataGridViewCellEventHandler(Grid_CellValueChanged);
             m_grid.CurrentCellDirtyStateChanged += new EventHandler(Grid_CurrentCellDirtyStateChanged);
             m_grid.SelectionChanged += new EventHandler(Grid_SelectionChanged);
+            if (s_mono)
+            {
+                m_grid.CellFormatting += new DataGridViewCellFormattingEventHandler(Grid_CellFormatting);
+                m_grid.EditingControlShowing += new DataGridViewEditingControlShowingEventHandler(Grid_EditingControlShowing);
+            }
         }
 
         /// <summary>
@@ -155,6 +165,86 @@ namespace TALTALIO.Views
                 return;
             T item = CurrentItem;
             m_removeButton.Enabled = item != null && (CanDeleteItem == null || CanDeleteItem(item));
+        }
+        #endregion
+
+        #region Combo
+        // Under Mono a combo cell shows its raw value, and an edit parses the text of the item
+        // chosen into the value type, which fails and keeps the cell in edit mode. So the cells
+        // show the DisplayMember of the item whose ValueMember is their value, and the editing
+        // combo takes the ValueMember as its text (which parses) while it draws the DisplayMember.
+
+        DataGridViewComboBoxColumn ComboConMiembros(int columna)
+        {
+            DataGridViewComboBoxColumn col = columna < 0 ? null : m_grid.Columns[columna] as DataGridViewComboBoxColumn;
+            if (col == null || col.DataSource != null || string.IsNullOrEmpty(col.ValueMember))
+                return null;
+            return col;
+        }
+
+        static object Miembro(object item, string miembro)
+        {
+            PropertyDescriptor p = string.IsNullOrEmpty(miembro) ? null : TypeDescriptor.GetProperties(item).Find(miembro, false);
+            return p != null ? p.GetValue(item) : item;
+        }
+
+        void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn col = ComboConMiembros(e.ColumnIndex);
+            if (col == null || e.Value == null)
+                return;
+            foreach (object item in col.Items)
+            {
+                if (e.Value.Equals(Miembro(item, col.ValueMember)))
+                {
+                    e.Value = Convert.ToString(Miembro(item, col.DisplayMember));
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
+        }
+
+        void Grid_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox combo = e.Control as ComboBox;
+            if (combo == null)
+                return;
+            DataGridViewComboBoxColumn col = ComboConMiembros(m_grid.CurrentCell.ColumnIndex);
+            combo.DrawItem -= new DrawItemEventHandler(Combo_DrawItem);
+            combo.SelectionChangeCommitted -= new EventHandler(Combo_SelectionChangeCommitted);
+            combo.DrawMode = col != null ? DrawMode.OwnerDrawFixed : DrawMode.Normal;
+            if (col == null)
+                return;
+            combo.DisplayMember = col.ValueMember;
+            combo.DrawItem += new DrawItemEventHandler(Combo_DrawItem);
+            combo.SelectionChangeCommitted += new EventHandler(Combo_SelectionChangeCommitted);
+            foreach (object item in combo.Items)
+            {
+                if (Equals(m_grid.CurrentCell.Value, Miembro(item, col.ValueMember)))
+                {
+                    combo.SelectedItem = item;
+                    break;
+                }
+            }
+        }
+
+        void Combo_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            ComboBox combo = (ComboBox)sender;
+            DataGridViewComboBoxColumn col = m_grid.CurrentCell == null ? null : ComboConMiembros(m_grid.CurrentCell.ColumnIndex);
+            e.DrawBackground();
+            if (col != null && e.Index >= 0 && e.Index < combo.Items.Count)
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(Miembro(combo.Items[e.Index], col.DisplayMember)), e.Font, e.Bounds, e.ForeColor,
+                    TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            e.DrawFocusRectangle();
+        }
+
+        /// <summary>
+        /// Mono does not report a combo cell as dirty, so the choice is committed here.
+        /// </summary>
+        void Combo_SelectionChangeCommitted(object sender, EventArgs e)
+        {
+            m_grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
         #endregion
     }

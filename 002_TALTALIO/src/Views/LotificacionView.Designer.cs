@@ -52,9 +52,13 @@ namespace TALTALIO.Views
             this.panel1 = new System.Windows.Forms.Panel();
             this.btnRemoveElemento = new System.Windows.Forms.Button();
             this.btnAddElemento = new System.Windows.Forms.Button();
+            this.btnHormigon = new System.Windows.Forms.Button();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.splitContainer2 = new System.Windows.Forms.SplitContainer();
             this.dgvAplicaciones = new System.Windows.Forms.DataGridView();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.btnAddAplicacion = new System.Windows.Forms.Button();
+            this.btnRemoveAplicacion = new System.Windows.Forms.Button();
             this.HormigonAplicacion = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.TensionPrincipalAplicacion = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.TipoControl = new System.Windows.Forms.DataGridViewComboBoxColumn();
@@ -67,6 +71,7 @@ namespace TALTALIO.Views
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvElementos)).BeginInit();
             this.panel1.SuspendLayout();
+            this.panel2.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.splitContainer2.Panel1.SuspendLayout();
             this.splitContainer2.Panel2.SuspendLayout();
@@ -230,6 +235,7 @@ namespace TALTALIO.Views
             // 
             // panel1
             // 
+            this.panel1.Controls.Add(this.btnHormigon);
             this.panel1.Controls.Add(this.btnRemoveElemento);
             this.panel1.Controls.Add(this.btnAddElemento);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
@@ -256,6 +262,15 @@ namespace TALTALIO.Views
             this.btnAddElemento.Text = "Añadir";
             this.btnAddElemento.UseVisualStyleBackColor = true;
             // 
+            // btnHormigon
+            // 
+            this.btnHormigon.Location = new System.Drawing.Point(165, 3);
+            this.btnHormigon.Name = "btnHormigon";
+            this.btnHormigon.Size = new System.Drawing.Size(90, 23);
+            this.btnHormigon.TabIndex = 2;
+            this.btnHormigon.Text = "Hormigón...";
+            this.btnHormigon.UseVisualStyleBackColor = true;
+            // 
             // groupBox2
             // 
             this.groupBox2.Controls.Add(this.splitContainer2);
@@ -280,6 +295,7 @@ namespace TALTALIO.Views
             // splitContainer2.Panel1
             // 
             this.splitContainer2.Panel1.Controls.Add(this.dgvAplicaciones);
+            this.splitContainer2.Panel1.Controls.Add(this.panel2);
             // 
             // splitContainer2.Panel2
             // 
@@ -306,6 +322,34 @@ namespace TALTALIO.Views
             this.dgvAplicaciones.Name = "dgvAplicaciones";
             this.dgvAplicaciones.Size = new System.Drawing.Size(506, 284);
             this.dgvAplicaciones.TabIndex = 3;
+            // 
+            // panel2
+            // 
+            this.panel2.Controls.Add(this.btnRemoveAplicacion);
+            this.panel2.Controls.Add(this.btnAddAplicacion);
+            this.panel2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel2.Location = new System.Drawing.Point(0, 255);
+            this.panel2.Name = "panel2";
+            this.panel2.Size = new System.Drawing.Size(506, 29);
+            this.panel2.TabIndex = 4;
+            // 
+            // btnAddAplicacion
+            // 
+            this.btnAddAplicacion.Location = new System.Drawing.Point(3, 3);
+            this.btnAddAplicacion.Name = "btnAddAplicacion";
+            this.btnAddAplicacion.Size = new System.Drawing.Size(75, 23);
+            this.btnAddAplicacion.TabIndex = 0;
+            this.btnAddAplicacion.Text = "Añadir";
+            this.btnAddAplicacion.UseVisualStyleBackColor = true;
+            // 
+            // btnRemoveAplicacion
+            // 
+            this.btnRemoveAplicacion.Location = new System.Drawing.Point(84, 3);
+            this.btnRemoveAplicacion.Name = "btnRemoveAplicacion";
+            this.btnRemoveAplicacion.Size = new System.Drawing.Size(75, 23);
+            this.btnRemoveAplicacion.TabIndex = 1;
+            this.btnRemoveAplicacion.Text = "Borrar";
+            this.btnRemoveAplicacion.UseVisualStyleBackColor = true;
             // 
             // HormigonAplicacion
             // 
@@ -388,6 +432,7 @@ namespace TALTALIO.Views
             this.groupBox1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvElementos)).EndInit();
             this.panel1.ResumeLayout(false);
+            this.panel2.ResumeLayout(false);
             this.groupBox2.ResumeLayout(false);
             this.splitContainer2.Panel1.ResumeLayout(false);
             this.splitContainer2.Panel2.ResumeLayout(false);
@@ -407,6 +452,10 @@ namespace TALTALIO.Views
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button btnRemoveElemento;
         private System.Windows.Forms.Button btnAddElemento;
+        private System.Windows.Forms.Button btnHormigon;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.Button btnAddAplicacion;
+        private System.Windows.Forms.Button btnRemoveAplicacion;
         private System.Windows.Forms.DataGridViewTextBoxColumn Elemento;
         private System.Windows.Forms.DataGridViewTextBoxColumn Volumen;
         private System.Windows.Forms.DataGridViewComboBoxColumn TipoHormigon;

@@ -68,6 +68,8 @@ namespace TALTALIO.Views
             m_gmElemento.DeleteItem += new GridManager<COElemento>.DeleteItemDelegate(gmElemento_DeleteItem);
 
             m_gmAplicaciones = new GridManager<COAplicacion>();
+            m_gmAplicaciones.AddButton = btnAddAplicacion;
+            m_gmAplicaciones.RemoveButton = btnRemoveAplicacion;
             m_gmAplicaciones.Grid = dgvAplicaciones;
             m_gmAplicaciones.CreateItem += new GridManager<COAplicacion>.CreateItemDelegate(m_gmAplicaciones_CreateItem);
             m_gmAplicaciones.UpdateItem += new GridManager<COAplicacion>.UpdateItemDelegate(m_gmAplicaciones_UpdateItem);
@@ -76,6 +78,8 @@ namespace TALTALIO.Views
             m_gmAplicaciones.CanEditItem += new GridManager<COAplicacion>.CheckItemDelegate(m_gmAplicaciones_CanEditItem);
             m_gmAplicaciones.CanEditColumn += new GridManager<COAplicacion>.CheckColumn(m_gmAplicaciones_CanEditColumn);
             dgvAplicaciones.CurrentCellChanged += new EventHandler(dgvAplicaciones_CurrentCellChanged);
+            dgvAplicaciones.CellDoubleClick += new DataGridViewCellEventHandler(dgvAplicaciones_CellDoubleClick);
+            btnHormigon.Click += new EventHandler(btnHormigon_Click);
 
             // The presenter is created before the grid managers are initialised, so the handlers
             // that forward to m_presenter have a target.
@@ -97,6 +101,24 @@ namespace TALTALIO.Views
         private void dgvElementos_SelectionChanged(object sender, EventArgs e)
         {
             ActualizaErroresElemento();
+        }
+
+        /// <summary>
+        /// Opens the concrete of the current element in the "tool" area.
+        /// </summary>
+        private void btnHormigon_Click(object sender, EventArgs e)
+        {
+            if (dgvElementos.CurrentRow != null && dgvElementos.CurrentRow.DataBoundItem != null)
+                m_presenter.EditaHormigon((COElemento)dgvElementos.CurrentRow.DataBoundItem);
+        }
+
+        /// <summary>
+        /// A double click on the concrete of an application opens it in the "tool" area.
+        /// </summary>
+        private void dgvAplicaciones_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex == HormigonAplicacion.Index)
+                m_presenter.EditaHormigon(((COAplicacion)dgvAplicaciones.Rows[e.RowIndex].DataBoundItem).Hormigon);
         }
     #endregion
 
@@ -241,6 +263,8 @@ namespace TALTALIO.Views
             // edit. The lots view below is updated at once, before that refresh runs.
             BeginInvoke(new MethodInvoker(m_gmAplicaciones.UpdateGrid));
             elementosLotesView.UpdateData();
+            // Regrouping changes the concrete and lot counts shown for the elements too.
+            dgvElementos.Invalidate();
         }
 
         public void ErrorElemento(Exception ex)
