@@ -257,7 +257,10 @@ namespace TALTALIO.Views
                 base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
                 ComboBox combo = DataGridView.EditingControl as ComboBox;
                 if (combo != null)
+                {
+                    combo.DisplayMember = DisplayMember;
                     combo.SelectedIndex = combo.FindStringExact(Convert.ToString(initialFormattedValue));
+                }
             }
         }
 
