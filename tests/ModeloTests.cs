@@ -99,6 +99,7 @@ namespace TALTALIO.Tests
             // 150 m3 of compression elements with lots of at most 100 m3.
             Assert.Equal(100, a.DimensionesMaximasLote()[0]);
             Assert.Equal(new double[] { 100, 50 }, a.Lotes.Select(l => Math.Round(l.Volumen, 6)).ToArray());
+            Assert.Equal(2, obra.NLotes);
 
             // Another main stress makes another application; an element with no volume stays out.
             obra.Elementos[1].TensionPrincipal = 2;
@@ -108,6 +109,12 @@ namespace TALTALIO.Tests
             Assert.Equal(2, obra.Aplicaciones.Count);
             Assert.DoesNotContain(obra.Aplicaciones, ap => ap.Elementos.Contains(vacio));
             Assert.Equal(2, obra.Elementos[0].NumLotes);
+
+            // Under total control the element is wholly in the application's single lot.
+            obra.Elementos[1].TipoControl = TipoControl.Total;
+            obra.AsignaElementosAplicacion();
+            COLote total = obra.Aplicaciones.Single(ap => ap.TipoControl == TipoControl.Total).Lotes.Single();
+            Assert.Same(obra.Elementos[1], total.ElementosAsociados.Single().Elemento);
         }
 
         static void Rellena(COLote lote, DateTime fecha, params double[] resistencias)

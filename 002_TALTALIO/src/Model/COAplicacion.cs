@@ -249,7 +249,9 @@ namespace TALTALIO.Model
             lote.TipoControl = TipoControl.Total;
             lote.Volumen = Elementos.Sum(e => e.Volumen);
             lote.Elementos = string.Empty;
-            Elementos.ForEach(e => {lote.AddNombreElemento(e.Nombre);});
+            // Every element is wholly in the lot, so the lot is found when selecting by element.
+            lote.BorraElementosAsociados();
+            Elementos.ForEach(e => {lote.AddNombreElemento(e.Nombre); lote.AddElemento(e, 1);});
         }
         private void RevisarLotes()
         {

@@ -460,8 +460,9 @@ namespace TALTALIO.Model
         /// </summary>
         private void Lotificar()
         {
-            // Every application rebuilds its own lots. This runs after any element change.
-            Aplicaciones.ForEach(a => a.Lotificar());
+            // Every application rebuilds its own lots and counts them again. This runs after any
+            // element change.
+            Aplicaciones.ForEach(a => { a.Lotificar(); a.Recalcula(); });
         }
 
         internal COAplicacion AddAplicacion()
