@@ -1,7 +1,10 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using ImportadorExcel;
+using OfficeOpenXml;
 using TALTALIO.Model;
 using TALTALIO.Presenters;
 using TALTALIO.Services;
@@ -165,6 +168,51 @@ namespace TALTALIO.Tests
             Assert.Equal("Obra guardada", ControlObraModel.Instance.GetObrasRef().Single().NombreObra);
             ViewManagerService.Instance.Notify("ChangeObraName", this, "Otra");
             Assert.Equal("Obra guardada", view.Title);
+        }
+
+        /// <summary>
+        /// The Excel import goes through every step of the wizard and the presenter's row handler:
+        /// a good row lands in its lot's batch and test, a bad one is listed with its row and reason.
+        /// </summary>
+        [Fact]
+        public void ImportarExcel_DejaElEnsayoEnSuLoteYListaLaFilaErronea()
+        {
+            COObra obra = ModeloTests.CreaObra(0, 30);
+            ControlObraModel.Instance.SaveObra(obra);
+            m_ref = ControlObraModel.Instance.RefFromObra(obra);
+            ObraView view = Abre();
+            string xlsx = Path.Combine(m_dir, "ensayos.xlsx");
+            using (ExcelPackage paquete = new ExcelPackage(new FileInfo(xlsx)))
+            {
+                ExcelWorksheet hoja = paquete.Workbook.Worksheets.Add("Ensayos");
+                object[][] filas = { new object[] { "Lote", "Amasada", "Días de rotura", "Valor de recepción (por probeta)" },
+                                     new object[] { "Lote 1", 1, 28, 31.5 }, new object[] { "Lote 9", 1, 28, 30.0 } };
+                for (int f = 0; f < filas.Length; f++)
+                    for (int c = 0; c < filas[f].Length; c++)
+                        hoja.Cells[f + 1, c + 1].Value = filas[f][c];
+                paquete.Save();
+            }
+            DataRow[] errores = null;
+            // The wizard is modal: a timer presses "Siguiente" on every step, then "Cerrar".
+            Timer asistente = new Timer { Interval = 50 };
+            asistente.Tick += delegate
+            {
+                Form frm = Application.OpenForms.OfType<FrmAsistenteImportacion>().FirstOrDefault();
+                Button siguiente = frm == null ? null : (Button)frm.Controls.Find("btnSiguiente", true).Single();
+                if (siguiente == null || !siguiente.Enabled)
+                    return;
+                if (siguiente.Text == "Cerrar")
+                    errores = ((DataTable)((DataGridView)frm.Controls.Find("dgvErrores", true).Single()).DataSource).Select();
+                siguiente.PerformClick();
+            };
+            asistente.Start();
+            ((ObraPresenter)typeof(ObraView).GetField("m_presenter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view)).ImportarDatosExcel(xlsx);
+            asistente.Stop();
+
+            COEnsayo ensayo = Status.Instance.CurrentObra.Aplicaciones[0].Lotes[0].Amasadas[0].Ensayos.Single(e => e.Resistencia > 0);
+            Assert.Equal(31.5, ensayo.Resistencia);
+            Assert.Equal(3, errores.Single()["Fila"]);
+            Assert.Contains("Lote 9", (string)errores.Single()["Error"]);
         }
 
         /// <summary>
