@@ -257,7 +257,6 @@ namespace TALTALIO.Views
             0});
             this.nudNProbetas28.Size = new System.Drawing.Size(50, 20);
             this.nudNProbetas28.ValueChanged += new System.EventHandler(this.Campo_Changed);
-            this.nudNProbetas28.Leave += new System.EventHandler(this.Numerico_Leave);
             this.nudNProbetas28.Name = "nudNProbetas28";
             this.nudNProbetas28.TabIndex = 1;
             // 
@@ -279,7 +278,6 @@ namespace TALTALIO.Views
             0});
             this.nudNProbetas7.Size = new System.Drawing.Size(50, 20);
             this.nudNProbetas7.ValueChanged += new System.EventHandler(this.Campo_Changed);
-            this.nudNProbetas7.Leave += new System.EventHandler(this.Numerico_Leave);
             this.nudNProbetas7.Name = "nudNProbetas7";
             this.nudNProbetas7.TabIndex = 3;
             // 
@@ -301,7 +299,6 @@ namespace TALTALIO.Views
             0});
             this.nudNProbetas90.Size = new System.Drawing.Size(50, 20);
             this.nudNProbetas90.ValueChanged += new System.EventHandler(this.Campo_Changed);
-            this.nudNProbetas90.Leave += new System.EventHandler(this.Numerico_Leave);
             this.nudNProbetas90.Name = "nudNProbetas90";
             this.nudNProbetas90.TabIndex = 5;
             // 
@@ -323,7 +320,6 @@ namespace TALTALIO.Views
             0});
             this.nudNProbetasX.Size = new System.Drawing.Size(50, 20);
             this.nudNProbetasX.ValueChanged += new System.EventHandler(this.Campo_Changed);
-            this.nudNProbetasX.Leave += new System.EventHandler(this.Numerico_Leave);
             this.nudNProbetasX.Name = "nudNProbetasX";
             this.nudNProbetasX.TabIndex = 7;
             // 
@@ -345,7 +341,6 @@ namespace TALTALIO.Views
             0});
             this.nudXdias.Size = new System.Drawing.Size(50, 20);
             this.nudXdias.ValueChanged += new System.EventHandler(this.Campo_Changed);
-            this.nudXdias.Leave += new System.EventHandler(this.Numerico_Leave);
             this.nudXdias.Name = "nudXdias";
             this.nudXdias.TabIndex = 9;
             // 

@@ -104,18 +104,6 @@ namespace TALTALIO.Views
             m_obra.InfDocumentacionFinal = chkInfDocumentacionFinal.Checked;
         }
 
-        /// <summary>
-        /// Mono no pasa a Value lo tecleado en un numérico al salir de él (solo con Intro o las
-        /// flechas), así que se hace aquí; el cambio de valor lo escribe en la obra.
-        /// </summary>
-        private void Numerico_Leave(object sender, EventArgs e)
-        {
-            NumericUpDown numerico = (NumericUpDown)sender;
-            decimal valor;
-            if (decimal.TryParse(numerico.Text, out valor))
-                numerico.Value = Math.Min(numerico.Maximum, Math.Max(numerico.Minimum, valor));
-        }
-
         private void btnDatosPorDefecto_Click(object sender, EventArgs e)
         {
             m_presenter.DatosPorDefecto();

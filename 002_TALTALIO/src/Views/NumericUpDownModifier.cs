@@ -5,7 +5,8 @@ using System.Globalization;
 namespace TALTALIO.Views
 {
     /// <summary>
-    /// Makes numeric fields accept either decimal separator and select their whole text on entry.
+    /// Makes numeric fields accept either decimal separator, select their whole text on entry and
+    /// take what was typed when they are left.
     /// </summary>
     public class NumericUpDownModifier
     {
@@ -23,6 +24,7 @@ namespace TALTALIO.Views
                 {
                     child.Enter += new EventHandler(child_Enter);
                     child.KeyPress+=new KeyPressEventHandler(child_KeyPress);
+                    child.Leave += new EventHandler(child_Leave);
                 }
                 else
                 {
@@ -39,6 +41,18 @@ namespace TALTALIO.Views
             {
                 e.KeyChar = NumberFormatInfo.CurrentInfo.NumberDecimalSeparator[0];
             }
+        }
+
+        /// <summary>
+        /// Mono does not pass the typed text to Value when the field is left (only with Enter or
+        /// the arrows), so it is done here, and the owner hears of the change.
+        /// </summary>
+        private void child_Leave(object sender, EventArgs e)
+        {
+            NumericUpDown n = (NumericUpDown)sender;
+            decimal valor;
+            if (decimal.TryParse(n.Text, out valor))
+                n.Value = Math.Min(n.Maximum, Math.Max(n.Minimum, valor));
         }
 
         private void child_Enter(object sender, EventArgs e)
