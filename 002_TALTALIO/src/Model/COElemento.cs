@@ -84,16 +84,15 @@ namespace TALTALIO.Model
         #region Lotes del elemento
 
         /// <summary>
-        /// The lots that hold this element: those of its applications where it has a share, or all
-        /// of them when the application is under total control. A link of 0 (as the lots panel
-        /// adds to every lot) is no share.
+        /// The lots of its applications where the element has a share (a total-control lot holds
+        /// all of it). A link of 0 (as the lots panel adds to every lot) is no share.
         /// </summary>
         private IEnumerable<COLote> Lotes()
         {
             if (Obra == null)
                 return Enumerable.Empty<COLote>();
             return Obra.Aplicaciones.Where(a => a.Elementos.Contains(this)).SelectMany(a => a.Lotes.Where(l =>
-                a.TipoControl == TipoControl.Total || l.ElementosAsociados.Any(ea => ea.Elemento == this && ea.Porcentaje > 0)));
+                l.ElementosAsociados.Any(ea => ea.Elemento == this && ea.Porcentaje > 0)));
         }
 
         /// <summary>
