@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml.Serialization;
 using Ionic.Zip;
 using TALTALIO.Model;
 using TALTALIO.Presenters;
@@ -133,6 +134,15 @@ namespace TALTALIO.Tests
             Assert.Empty(view.SelectedObra.GetObra().AcreditacionLaboratorio.Archivos);
             Assert.Equal(3, view.Obras.Length);
             Assert.True(obra.GetObra().AcreditacionLaboratorio.Archivos.Single().Existe());
+
+            // A plain work file whose attachment carries its contents leaves the original's file alone.
+            COObra plana = obra.GetObra();
+            plana.AcreditacionLaboratorio.Archivos[0].Contenido = System.Text.Encoding.UTF8.GetBytes("contenido");
+            string xml = Path.Combine(m_dir, "plana.xml");
+            using (StreamWriter writer = new StreamWriter(xml)) new XmlSerializer(typeof(COObra)).Serialize(writer, plana);
+            view.ImportarObra(xml);
+            Assert.Equal("contenido", File.ReadAllText(view.SelectedObra.GetObra().AcreditacionLaboratorio.Archivos.Single().RutaArchivo()));
+            Assert.Equal("acreditación", File.ReadAllText(obra.GetObra().AcreditacionLaboratorio.Archivos.Single().RutaArchivo()));
         }
 
         [Fact]

@@ -324,21 +324,20 @@ namespace TALTALIO.Model
                 throw new Exception(string.Format("No se ha podido leer la obra desde {0}", file));
             }
 
-            // damos de alta la nueva obra
-            COObraRef objRef = this.SaveObra(obra);
-
             // si se ha recuperado de alguna forma la obra y no estaba comprimida salvamos los adjuntos
             obra.AplicaAdjuntos(delegate(CODocument adjunto)
             {
                 adjunto.Archivos.ForEach(delegate(COArchivo archivo)
                 {
-                    // Attachments are moved to the new ID after SaveObra. The work was already
-                    // saved and references its attachments, so SaveObra has already called
-                    // GuardaContenido on every attachment.
+                    // Attachments take the new ID before SaveObra, so their contents are written
+                    // into the new work's data folder.
                     archivo.UIDObra = obra.IDObra;
                     if (bSalvaAdjuntos) archivo.GuardaContenido();
                 });
             });
+
+            // damos de alta la nueva obra
+            COObraRef objRef = this.SaveObra(obra);
 
             return objRef;
         }
