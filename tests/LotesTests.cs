@@ -213,6 +213,27 @@ namespace TALTALIO.Tests
             Assert.Equal(31.0, ensayos.Rows[1].Cells["colResistenciaEnsayo"].Value);
         }
 
+        /// <summary>
+        /// A result typed in the grid is taken as the user clicks into the test open on its own,
+        /// which stays open and shows it.
+        /// </summary>
+        [Fact]
+        public void UnResultadoTecleadoEnLaRejillaSeVeEnElEnsayoAbierto()
+        {
+            Selecciona(1, 0);
+            DataGridView ensayos = Busca<DataGridView>("dgvEnsayos");
+            NumericUpDown resistencia = Busca<NumericUpDown>("nudResistencia");
+            ensayos.CurrentCell = ensayos.Rows[0].Cells["colResistenciaEnsayo"];
+            ensayos.BeginEdit(true);
+            ensayos.EditingControl.Text = "31";
+            resistencia.Focus();
+            Application.DoEvents();
+
+            Assert.False(resistencia.IsDisposed);
+            Assert.Equal(31, resistencia.Value);
+            Assert.Equal(31.0, Status.Instance.CurrentEnsayo.Resistencia);
+        }
+
         [Fact]
         public void BorrarUnLoteLoQuitaDeLaListaYDeSuAplicacion()
         {

@@ -171,22 +171,15 @@ namespace TALTALIO.Tests
         }
 
         /// <summary>
-        /// The Excel import goes through every step of the wizard and the presenter's row handler:
-        /// a good row lands in its lot's batch and test, a bad one is listed with its row and reason.
+        /// Imports the rows (headers first) from the work screen through every step of the wizard;
+        /// gives back the rows that failed.
         /// </summary>
-        [Fact]
-        public void ImportarExcel_DejaElEnsayoEnSuLoteYListaLaFilaErronea()
+        DataRow[] Importa(ObraView view, params object[][] filas)
         {
-            COObra obra = ModeloTests.CreaObra(0, 30);
-            ControlObraModel.Instance.SaveObra(obra);
-            m_ref = ControlObraModel.Instance.RefFromObra(obra);
-            ObraView view = Abre();
             string xlsx = Path.Combine(m_dir, "ensayos.xlsx");
             using (ExcelPackage paquete = new ExcelPackage(new FileInfo(xlsx)))
             {
                 ExcelWorksheet hoja = paquete.Workbook.Worksheets.Add("Ensayos");
-                object[][] filas = { new object[] { "Lote", "Amasada", "Días de rotura", "Valor de recepción (por probeta)" },
-                                     new object[] { "Lote 1", 1, 28, 31.5 }, new object[] { "Lote 9", 1, 28, 30.0 } };
                 for (int f = 0; f < filas.Length; f++)
                     for (int c = 0; c < filas[f].Length; c++)
                         hoja.Cells[f + 1, c + 1].Value = filas[f][c];
@@ -208,11 +201,48 @@ namespace TALTALIO.Tests
             asistente.Start();
             ((ObraPresenter)typeof(ObraView).GetField("m_presenter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view)).ImportarDatosExcel(xlsx);
             asistente.Stop();
+            return errores;
+        }
+
+        /// <summary>
+        /// The Excel import goes through every step of the wizard and the presenter's row handler:
+        /// a good row lands in its lot's batch and test, a bad one is listed with its row and reason.
+        /// </summary>
+        [Fact]
+        public void ImportarExcel_DejaElEnsayoEnSuLoteYListaLaFilaErronea()
+        {
+            COObra obra = ModeloTests.CreaObra(0, 30);
+            ControlObraModel.Instance.SaveObra(obra);
+            m_ref = ControlObraModel.Instance.RefFromObra(obra);
+            DataRow[] errores = Importa(Abre(), new object[] { "Lote", "Amasada", "Días de rotura", "Valor de recepción (por probeta)" },
+                new object[] { "Lote 1", 1, 28, 31.5 }, new object[] { "Lote 9", 1, 28, 30.0 });
 
             COEnsayo ensayo = Status.Instance.CurrentObra.Aplicaciones[0].Lotes[0].Amasadas[0].Ensayos.Single(e => e.Resistencia > 0);
             Assert.Equal(31.5, ensayo.Resistencia);
             Assert.Equal(3, errores.Single()["Fila"]);
             Assert.Contains("Lote 9", (string)errores.Single()["Error"]);
+        }
+
+        /// <summary>
+        /// With the lots view open ("Datos"), the import shows there the new state of its lot.
+        /// </summary>
+        [Fact]
+        public void ImportarExcel_ConLosLotesAbiertosMuestraElNuevoEstadoDelLote()
+        {
+            COObra obra = ModeloTests.CreaObra(0, 30);
+            ControlObraModel.Instance.SaveObra(obra);
+            m_ref = ControlObraModel.Instance.RefFromObra(obra);
+            ObraView view = Abre();
+            TreeView menu = Busca<TreeView>("tvMenu");
+            menu.SelectedNode = menu.Nodes.Find("TALTALIOLotes", true).Single();
+            Busca<Button>("btnSeleccionar").PerformClick();
+            Assert.Equal("Aceptación: Desconocido", Busca<Label>("lblAceptacion").Text);
+
+            Importa(view, new object[] { "Lote", "Amasada", "Fecha de hormigonado", "Días de rotura", "Valor de recepción (por probeta)" },
+                new object[] { "Lote 1", 1, "2026-03-02", 28, 20.0 }, new object[] { "Lote 1", 1, null, 28, 20.0 });
+
+            Assert.Equal(Aceptacion.NoAceptado, Status.Instance.CurrentLote.Aceptacion);
+            Assert.Equal("Aceptación: No aceptado", Busca<Label>("lblAceptacion").Text);
         }
 
         /// <summary>

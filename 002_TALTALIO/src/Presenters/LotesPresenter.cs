@@ -35,13 +35,13 @@ namespace TALTALIO.Presenters
         {
             COLote lote = (COLote)o;
             m_view.Lotes = Status.Instance.CurrentLoteList;
-            // A null payload means the edit did not name a lot, so the current selection is
-            // refreshed with the reloaded list.
+            // A null payload means the edit did not name a lot, so the current selection, if
+            // any, is refreshed with the reloaded list.
             if (lote != null)
             {
                 SetCurrentLote(lote);
             }
-            else
+            else if (Status.Instance.CurrentLote != null)
             {
                 SetCurrentLote(Status.Instance.CurrentLote);
             }

@@ -229,9 +229,10 @@ namespace TALTALIO.Presenters
                 importador.ImportarFila += new ImportarFila(importador_ImportarFila);
                 importador.Importar();
 
-                // Listeners are told the work data changed only after the whole import runs; an
-                // exception skips the notification and is shown to the user.
+                // Listeners are told the work data and the lots changed only after the whole import
+                // runs; an exception skips the notifications and is shown to the user.
                 ViewManagerService.Instance.Notify("ChangeObraData", this, Status.Instance.CurrentObra);
+                ViewManagerService.Instance.Notify("LoteEdited", this, null);
             }
             catch (Exception ex)
             {

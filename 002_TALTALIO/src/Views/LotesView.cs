@@ -422,13 +422,14 @@ namespace TALTALIO.Views
         }
 
         /// <summary>
-        /// The test open on its own is opened again, so it shows what the grid changed.
+        /// The test open on its own shows again what the grid changed. Its view is kept: the grid
+        /// commits the cell when the user clicks into that view.
         /// </summary>
         void gmEnsayos_UpdateItem(COEnsayo item)
         {
             m_presenter.ActualizaEnsayo(item);
             if (item == m_ensayo)
-                ViewManagerService.Instance.ChangeView("EdicionEnsayo", "Ensayo");
+                ((IEnsayoView)pnlEnsayo.Controls[0]).Ensayo = item;
         }
 
         void gmEnsayos_DeleteItem(COEnsayo item)
