@@ -125,6 +125,38 @@ namespace TALTALIO.Tests
         }
 
         [Fact]
+        public void UnNumeroDeAmasadasRechazadoSeReponeAlSalirDeLaRejilla()
+        {
+            COHormigon h = NuevoHormigon("I", 1);
+            SuministradoresView vista = Muestra<SuministradoresView>("Suministradores");
+            DataGridView dgv = Control<DataGridView>(vista, "dgvHormigon");
+            dgv.Focus();
+            dgv.Rows[0].Cells["NAmasadas"].Value = 1;
+            // The refusal is told in a modal box, closed as the user does.
+            int avisos = 0;
+            Timer cierre = new Timer { Interval = 50 };
+            cierre.Tick += delegate { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != m_form).ToList()) { avisos++; f.Close(); } };
+            cierre.Start();
+            Control<DataGridView>(vista, "dgvSuministrador").Focus();
+            cierre.Stop();
+            Assert.Equal(1, avisos);
+            Assert.Equal(3, h.NAmasadas);
+        }
+
+        [Fact]
+        public void ElegirUnSuministradorDejaElFocoEnSuRejilla()
+        {
+            NuevoHormigon("I", 1);
+            m_obra.Suministradores.Insert(0, new COSuministrador { Obra = m_obra, Nombre = "Áridos Norte" });
+            SuministradoresView vista = Muestra<SuministradoresView>("Suministradores");
+            DataGridView dgv = Control<DataGridView>(vista, "dgvSuministrador");
+            dgv.Focus();
+            dgv.CurrentCell = dgv.Rows[1].Cells[0];
+            Application.DoEvents();
+            Assert.True(dgv.ContainsFocus);
+        }
+
+        [Fact]
         public void LaDocumentacionPreviaSinDORMuestraLasComprobacionesAlDia()
         {
             COHormigon h = NuevoHormigon("IIIa", 0);

@@ -26,11 +26,11 @@ namespace TALTALIO.Views
             // 
             // chkSeleccionado
             // 
-            this.chkSeleccionado.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.chkSeleccionado.Location = new System.Drawing.Point(3, 3);
+            this.chkSeleccionado.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.chkSeleccionado.Location = new System.Drawing.Point(3, 0);
             this.chkSeleccionado.Name = "chkSeleccionado";
-            this.chkSeleccionado.Size = new System.Drawing.Size(284, 24);
+            this.chkSeleccionado.Size = new System.Drawing.Size(324, 30);
             this.chkSeleccionado.TabIndex = 0;
             this.chkSeleccionado.Text = "Documento";
             this.chkSeleccionado.CheckedChanged += new System.EventHandler(this.chkSeleccionado_CheckedChanged);
@@ -39,9 +39,9 @@ namespace TALTALIO.Views
             // 
             this.cbArchivos.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.cbArchivos.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbArchivos.Location = new System.Drawing.Point(293, 4);
+            this.cbArchivos.Location = new System.Drawing.Point(333, 4);
             this.cbArchivos.Name = "cbArchivos";
-            this.cbArchivos.Size = new System.Drawing.Size(160, 21);
+            this.cbArchivos.Size = new System.Drawing.Size(120, 21);
             this.cbArchivos.TabIndex = 1;
             // 
             // btnAñadir

@@ -37,7 +37,8 @@ namespace TALTALIO.Views
         BindingSource m_binding = new BindingSource();
         // The object of the current row, whose row is validated when the user leaves it.
         T m_itemActual;
-        // Mono never raises RowValidating; GridManager raises it when the current row changes.
+        // Mono never raises RowValidating; GridManager raises it when the current row changes or
+        // the grid loses the focus.
         static readonly bool s_mono = Type.GetType("Mono.Runtime") != null;
         static readonly MethodInfo s_onRowValidating = typeof(DataGridView).GetMethod("OnRowValidating", BindingFlags.NonPublic | BindingFlags.Instance);
         #endregion
@@ -57,7 +58,18 @@ namespace TALTALIO.Views
             {
                 m_objects = value;
                 m_itemActual = null;
+                // Mono's grid begins an edit of its current cell each time its rows are made
+                // again (twice for a new list) and takes the focus when it ends one, unless it is
+                // ended as the grid is left: a grid without the focus is bound with no edit, so
+                // the focus stays where the user put it.
+                DataGridViewEditMode modo = m_grid.EditMode;
+                if (!m_grid.ContainsFocus)
+                {
+                    m_grid.EndEdit(DataGridViewDataErrorContexts.LeaveControl);
+                    m_grid.EditMode = DataGridViewEditMode.EditProgrammatically;
+                }
                 m_binding.DataSource = value != null ? (object)value : typeof(T);
+                m_grid.EditMode = modo;
             }
         }
         #endregion
@@ -93,6 +105,7 @@ namespace TALTALIO.Views
             m_grid.CurrentCellDirtyStateChanged += new EventHandler(Grid_CurrentCellDirtyStateChanged);
             m_grid.SelectionChanged += new EventHandler(Grid_SelectionChanged);
             m_grid.CurrentCellChanged += new EventHandler(Grid_CurrentCellChanged);
+            m_grid.Leave += new EventHandler(Grid_Leave);
         }
 
         /// <summary>
@@ -177,22 +190,37 @@ namespace TALTALIO.Views
 
         /// <summary>
         /// Under Mono the row left is validated here, as .NET does before leaving it; when the
-        /// validation is cancelled the row becomes current again.
+        /// validation is cancelled the row becomes current again. A row left while the grid has
+        /// no focus was validated as the grid was left.
         /// </summary>
         void Grid_CurrentCellChanged(object sender, EventArgs e)
         {
             T anterior = m_itemActual;
             m_itemActual = CurrentItem;
-            if (!s_mono || anterior == null || anterior == m_itemActual)
+            if (anterior != m_itemActual && m_grid.ContainsFocus)
+                ValidaFila(anterior, true);
+        }
+
+        /// <summary>
+        /// Under Mono the current row is validated when the grid loses the focus, as .NET does.
+        /// </summary>
+        void Grid_Leave(object sender, EventArgs e)
+        {
+            ValidaFila(m_itemActual, false);
+        }
+
+        void ValidaFila(T item, bool volver)
+        {
+            if (!s_mono || item == null)
                 return;
             foreach (DataGridViewRow row in m_grid.Rows)
             {
-                if (row.DataBoundItem != anterior)
+                if (row.DataBoundItem != item)
                     continue;
                 int columna = Math.Max(m_grid.CurrentCellAddress.X, FirstVisibleColumn());
                 DataGridViewCellCancelEventArgs args = new DataGridViewCellCancelEventArgs(columna, row.Index);
                 s_onRowValidating.Invoke(m_grid, new object[] { args });
-                if (args.Cancel)
+                if (args.Cancel && volver)
                     m_grid.BeginInvoke(new MethodInvoker(delegate
                     {
                         if (row.DataGridView == m_grid)

@@ -41,7 +41,7 @@ namespace TALTALIO.Views {
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new System.Drawing.Size(644, 100);
+            this.panel1.Size = new System.Drawing.Size(644, 115);
             this.panel1.TabIndex = 7;
             // 
             // lblSuministrador
@@ -97,7 +97,7 @@ namespace TALTALIO.Views {
             this.dvConformidadMateriales.MinimumSize = new System.Drawing.Size(250, 30);
             this.dvConformidadMateriales.Name = "dvConformidadMateriales";
             this.dvConformidadMateriales.Seleccionado = false;
-            this.dvConformidadMateriales.Size = new System.Drawing.Size(644, 30);
+            this.dvConformidadMateriales.Size = new System.Drawing.Size(644, 45);
             this.dvConformidadMateriales.TabIndex = 8;
             this.dvConformidadMateriales.Texto = "Documentación de conformidad de los materiales componentes. Marcados CE y D.O.R. de cemento y áridos";
             // 
