@@ -85,6 +85,27 @@ namespace TALTALIO.Tests
         }
 
         [Fact]
+        public void LoadData_ConOtraPrimeraFilaAsociaDeNuevoLasColumnas()
+        {
+            Importador importador = CreaImportador(new[] {
+                    new Columna("Lote", typeof(string), false),
+                    new Columna("Resistencia", typeof(double), false) },
+                1,
+                new object[] { "Lote", "Resistencia" },
+                new object[] { null },
+                new object[] { "Resistencia" },
+                new object[] { 25.0 });
+            importador.LoadData();
+            importador.PrimeraFila = 3;
+
+            importador.LoadData();
+
+            bool contieneErrores;
+            Assert.Equal(DBNull.Value, Origen(importador, "Lote"));
+            Assert.Equal(25.0, importador.GetTestTable(out contieneErrores).Rows[0]["Resistencia"]);
+        }
+
+        [Fact]
         public void LaPrimeraFilaVaciaTerminaLosDatos()
         {
             Importador importador = CreaImportador(new[] { new Columna("Lote", typeof(string), false) },

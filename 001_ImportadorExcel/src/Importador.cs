@@ -116,11 +116,11 @@ namespace ImportadorExcel
 
                 FileInfo fi = new FileInfo(m_path);
 
-                m_excelPackage = new ExcelPackage(fi);
-
-
-                FrmAsistenteImportacion frmAsistenteImportacion = new FrmAsistenteImportacion(this);
-                frmAsistenteImportacion.ShowDialog();
+                using (m_excelPackage = new ExcelPackage(fi))
+                {
+                    FrmAsistenteImportacion frmAsistenteImportacion = new FrmAsistenteImportacion(this);
+                    frmAsistenteImportacion.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -144,6 +144,7 @@ namespace ImportadorExcel
                 PrimeraFila = hoja.Cells.Start.Row;
             }
             int fila = PrimeraFila;
+            List<ExcelRange> columnasAnteriores = m_columnasOrigen;
             m_columnasOrigen = new List<ExcelRange>();
             bool primeraColumna = false;
             // The upper bound is exclusive, so the last used column of the sheet is never read as
@@ -165,7 +166,7 @@ namespace ImportadorExcel
 
             }
             // The association table is built only once, so choices the user made earlier survive a
-            // second call with another sheet or first row.
+            // second call with the same sheet and first row.
             if (m_asociacionColumnas == null)
             {
                 var ColumnasDestino = this.ColumnasDestino;
@@ -177,6 +178,14 @@ namespace ImportadorExcel
                     var registro = m_asociacionColumnas.NewRow();
                     registro["Destino"] = col;
                     m_asociacionColumnas.Rows.Add(registro);
+                }
+            }
+            else if (!columnasAnteriores.Select(c => c.FullAddress).SequenceEqual(m_columnasOrigen.Select(c => c.FullAddress)))
+            {
+                // With another sheet or first row the earlier indices point at other source columns.
+                foreach (DataRow registro in m_asociacionColumnas.Rows)
+                {
+                    registro["Origen"] = DBNull.Value;
                 }
             }
 
