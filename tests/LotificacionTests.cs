@@ -116,6 +116,22 @@ namespace TALTALIO.Tests
         }
 
         [Fact]
+        public void BorrarUnElemento_LoQuitaDeSuAplicacion_AunqueOtraTengaSuHormigonYTension()
+        {
+            COElemento p1 = AñadeElemento("P1", 60, m_h25);
+            COElemento p2 = AñadeElemento("P2", 70, m_h25);
+            DataGridView grid = Busca<DataGridView>("dgvElementos");
+            Fila(grid, p2).Cells["TipoControlElemento"].Value = TipoControl.Total;
+            Assert.Equal(2, m_obra.Aplicaciones.Count);
+
+            grid.CurrentCell = Fila(grid, p1).Cells["Elemento"];
+            grid.EndEdit();
+            Busca<Button>("btnRemoveElemento").PerformClick();
+            Assert.Equal(new[] { p2 }, m_obra.Elementos);
+            Assert.Equal(new[] { p2 }, m_obra.Aplicaciones.Single().Elementos);
+        }
+
+        [Fact]
         public void AplicacionManual_SeEditaYSeBorra_LaAgrupadaNo()
         {
             AñadeElemento("P1", 60, m_h25);

@@ -22,8 +22,8 @@ namespace TALTALIO.Model
 
         /// <summary>
         /// Clears the content of every CODocument property of o, then recurses into readable
-        /// IList&lt;T&gt; properties whose T derives from COObject. Works on o, not this; a null
-        /// document property throws here.
+        /// IList&lt;T&gt; properties whose T derives from COObject. Works on o, not this; null
+        /// documents and null lists are skipped.
         /// </summary>
         public virtual void EliminaAdjuntos(COObject o)
         {
@@ -37,10 +37,9 @@ namespace TALTALIO.Model
                 {
                     if (prop.PropertyType == typeof(CODocument))
                     {
-                        // A CODocument property that is null makes the next call throw, since no
-                        // null check is made.
                         CODocument document = (CODocument)prop.GetValue(o, null);
-                        document.DeleteContent();
+                        if (document != null)
+                            document.DeleteContent();
 
                     }
                     else
@@ -68,11 +67,9 @@ namespace TALTALIO.Model
                             // exactly as COObject are skipped.
                             if (tipoInterno.IsSubclassOf(typeof(COObject)))
                             {
-                                // A null list property throws when enumerated; only null items
-                                // inside the list are skipped.
                                 IList valor = (IList)prop.GetValue(o, null);
 
-                                foreach (COObject item in valor)
+                                foreach (COObject item in valor ?? new COObject[0])
                                 {
                                     if (item != null)
                                     {
@@ -89,7 +86,7 @@ namespace TALTALIO.Model
         }
 
         /// <summary>
-        /// Same walk as EliminaAdjuntos but over this, passing each CODocument, possibly null, to
+        /// Same walk as EliminaAdjuntos but over this, passing each CODocument that is set to
         /// funcion.
         /// </summary>
         public void AplicaAdjuntos(Action<CODocument> funcion)
@@ -105,7 +102,8 @@ namespace TALTALIO.Model
                     if (prop.PropertyType == typeof(CODocument))
                     {
                         CODocument document = (CODocument)prop.GetValue(this, null);
-                        funcion(document);
+                        if (document != null)
+                            funcion(document);
                     }
                     else
                     {
@@ -125,7 +123,7 @@ namespace TALTALIO.Model
                             {
                                 IList valor = (IList)prop.GetValue(this, null);
 
-                                foreach (COObject item in valor)
+                                foreach (COObject item in valor ?? new COObject[0])
                                 {
                                     if (item != null)
                                     {

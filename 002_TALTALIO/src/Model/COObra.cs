@@ -424,7 +424,7 @@ namespace TALTALIO.Model
             Elementos.Remove(elemento);
 
             // Además buscamos la aplicación en la que estaba y lo quitamos de ahí..
-            COAplicacion donde = Aplicaciones.SingleOrDefault(a => a.Hormigon == elemento.Hormigon && a.TensionPrincipal == elemento.TensionPrincipal);
+            COAplicacion donde = Aplicaciones.SingleOrDefault(a => a.Elementos.Contains(elemento));
 
             if (donde != null)
             {
