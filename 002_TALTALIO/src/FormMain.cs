@@ -55,16 +55,19 @@ namespace TALTALIO {
         /// </summary>
         protected override void OnClosed(EventArgs e) {
             Services.ViewManagerService.Instance.DeregisterArea("main");
+            base.OnClosed(e);
         }
         /// <summary>
         /// Cuando se cierra guarda las propiedades.
         /// </summary>
         protected override void OnClosing(CancelEventArgs e) {
             base.OnClosing(e);
-            Properties.Settings.Default.MW_Top = this.Top;
-            Properties.Settings.Default.MW_Left = this.Left;
-            Properties.Settings.Default.MW_Width = this.Size.Width;
-            Properties.Settings.Default.MW_Height = this.Size.Height;
+            // A maximized or minimized window keeps its normal bounds in RestoreBounds.
+            Rectangle rcNormal = this.WindowState == FormWindowState.Normal ? this.Bounds : this.RestoreBounds;
+            Properties.Settings.Default.MW_Top = rcNormal.Top;
+            Properties.Settings.Default.MW_Left = rcNormal.Left;
+            Properties.Settings.Default.MW_Width = rcNormal.Width;
+            Properties.Settings.Default.MW_Height = rcNormal.Height;
             // A minimized window is saved as Normal so the next start never opens minimized.
             Properties.Settings.Default.MW_State = this.WindowState != FormWindowState.Minimized ?
                 (int)this.WindowState : (int)FormWindowState.Normal;

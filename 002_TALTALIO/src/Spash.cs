@@ -111,6 +111,8 @@ namespace TALTALIO
       timer.Tick += (timer_Tick);
       // Closes the splash 2000 ms after load unless Cancelar is clicked first.
       timer.Interval = 2000;
+      // The timer goes with the splash, whether it closed on the timer or on Cancelar.
+      FormClosed += (s, ev) => timer.Dispose();
       timer.Start();
     }
 

@@ -860,6 +860,7 @@ namespace TALTALIO.Model
                                                 {
                                                     System.Diagnostics.Trace.WriteLine("Error " + ex.Message);
                                                     System.Diagnostics.Trace.WriteLine(ex.StackTrace);
+                                                    throw;
                                                 }
                                             }
                                         }

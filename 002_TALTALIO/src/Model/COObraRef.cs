@@ -61,14 +61,22 @@ namespace TALTALIO.Model
         }
 
         /// <summary>
-        /// FileMode.Open throws if the file does not exist.
+        /// FileMode.Open throws if the file does not exist. The file is only read, so a read-only
+        /// one loads too.
         /// </summary>
         public static COObra GetObra(String sPath)
         {
-            FileStream fsReader = new FileStream(sPath, FileMode.Open);
-            COObra obraLoad = COObraRef.GetObra(fsReader);
-            fsReader.Close();
-            fsReader.Dispose();
+            FileStream fsReader = new FileStream(sPath, FileMode.Open, FileAccess.Read);
+            COObra obraLoad;
+            try
+            {
+                obraLoad = COObraRef.GetObra(fsReader);
+            }
+            finally
+            {
+                fsReader.Close();
+                fsReader.Dispose();
+            }
             return obraLoad;
         }
 

@@ -133,32 +133,38 @@ namespace TALTALIO.Model
             ZipFile zf = new ZipFile();
             XmlSerializer xml = new XmlSerializer(typeof(COObra));
             MemoryStream ms = new MemoryStream();
-            // The work's XML is written into the entry's input stream before the zip is saved. The
-            // memory stream is closed only after Save has read it.
-            ZipEntry entry = zf.AddEntry(obra.FileName, ms);
-            xml.Serialize(entry.InputStream, obra);
-
-            ms.Seek(0, SeekOrigin.Begin);
-
-            obra.AplicaAdjuntos((CODocument adjunto) =>
+            try
             {
-                adjunto.Archivos.ForEach((COArchivo archivo) =>
+                // The work's XML is written into the entry's input stream before the zip is saved. The
+                // memory stream is closed only after Save has read it.
+                ZipEntry entry = zf.AddEntry(obra.FileName, ms);
+                xml.Serialize(entry.InputStream, obra);
+
+                ms.Seek(0, SeekOrigin.Begin);
+
+                obra.AplicaAdjuntos((CODocument adjunto) =>
                 {
-                    if (File.Exists(archivo.RutaArchivo()))
+                    adjunto.Archivos.ForEach((COArchivo archivo) =>
                     {
-                        // Empty directory path puts every attachment at the root of the package.
-                        // Two attachments with the same file name would collide. Missing files are
-                        // skipped silently.
-                        ZipEntry fileEntry = zf.AddFile(archivo.RutaArchivo(), string.Empty);
-                        fileEntry.Comment = archivo.Descripcion;
-                    }
+                        if (File.Exists(archivo.RutaArchivo()))
+                        {
+                            // Empty directory path puts every attachment at the root of the package.
+                            // Two attachments with the same file name would collide. Missing files are
+                            // skipped silently.
+                            ZipEntry fileEntry = zf.AddFile(archivo.RutaArchivo(), string.Empty);
+                            fileEntry.Comment = archivo.Descripcion;
+                        }
+                    });
+
                 });
-
-            });
-            zf.Save(path);
-
-            ms.Close();
-            ms.Dispose();
+                zf.Save(path);
+            }
+            finally
+            {
+                ms.Close();
+                ms.Dispose();
+                zf.Dispose();
+            }
 
 
         }
@@ -182,48 +188,52 @@ namespace TALTALIO.Model
 
             StreamWriter sw = new StreamWriter(file, false, Encoding.UTF8);
 
-            //escribimos cabecera
-            foreach (CSVColumn csv in columnsSerializer)
+            try
             {
-                sw.Write('"');
-                sw.Write(csv.Header);
-                sw.Write('"');
-                sw.Write(";");
-            }
-            sw.WriteLine();
-
-            // recorrer
-            DataTable Obra = ds.Tables[0];
-            foreach (DataRow row in Obra.Rows)
-            {
+                //escribimos cabecera
                 foreach (CSVColumn csv in columnsSerializer)
                 {
-                    // Each configured column must exist in the first table, or the indexer throws.
-                    // Null values come out as DBNull, which writes an empty field.
-                    object value = row[csv.ColumnName];
-                    if (value is string)
-                    {
-                        string s = (string)value;
-                        sw.Write('"');
-                        // Quotes inside text are doubled, as in CSV. The delimiter is a semicolon,
-                        // and every line, header included, ends with one.
-                        sw.Write(s.Replace("\"", "\"\""));
-                        sw.Write('"');
-                    }
-                    else
-                    {
-                        // Numbers and dates use the current culture's format, so the decimal
-                        // separator can be a comma.
-                        sw.Write(value);
-                    }
+                    sw.Write('"');
+                    sw.Write(csv.Header);
+                    sw.Write('"');
                     sw.Write(";");
                 }
                 sw.WriteLine();
+
+                // recorrer
+                DataTable Obra = ds.Tables[0];
+                foreach (DataRow row in Obra.Rows)
+                {
+                    foreach (CSVColumn csv in columnsSerializer)
+                    {
+                        // Each configured column must exist in the first table, or the indexer throws.
+                        // Null values come out as DBNull, which writes an empty field.
+                        object value = row[csv.ColumnName];
+                        if (value is string)
+                        {
+                            string s = (string)value;
+                            sw.Write('"');
+                            // Quotes inside text are doubled, as in CSV. The delimiter is a semicolon,
+                            // and every line, header included, ends with one.
+                            sw.Write(s.Replace("\"", "\"\""));
+                            sw.Write('"');
+                        }
+                        else
+                        {
+                            // Numbers and dates use the current culture's format, so the decimal
+                            // separator can be a comma.
+                            sw.Write(value);
+                        }
+                        sw.Write(";");
+                    }
+                    sw.WriteLine();
+                }
             }
-
-
-            sw.Close();
-            sw.Dispose();
+            finally
+            {
+                sw.Close();
+                sw.Dispose();
+            }
         }
 
         internal string CopyObraTempDeleteFiles(COObraRef obraRef)
@@ -258,55 +268,59 @@ namespace TALTALIO.Model
             if (ZipFile.IsZipFile(file))
             {
                 ZipFile zip = ZipFile.Read(file);
-
-                foreach (ZipEntry e in zip)
+                try
                 {
-                    if (Path.GetExtension(e.FileName).ToLower() == ".oclh")
-                    {
-                        // Only the first .oclh entry is read. Any later ones are neither loaded
-                        // nor extracted as attachments.
-                        fn = Path.Combine(BasePath, e.FileName);
-
-                        // The buffer is sized from the entry's declared uncompressed size, so the
-                        // stream cannot grow past that length.
-                        byte[] buffer = new byte[e.UncompressedSize];
-                        MemoryStream ms = new MemoryStream(buffer);
-                        e.Extract(ms);
-                        ms.Seek(0, SeekOrigin.Begin);
-                        XmlSerializer xml = new XmlSerializer(typeof(COObra));
-                        obra = (COObra)xml.Deserialize(ms);
-                        ms.Close();
-                        ms.Dispose();
-
-                        obra.CompleteLoad();
-
-                        // solo puede ser un archivo obra dentro del archivo comprimido
-                        break;
-                    }
-                }
-
-                // el resto de archivos se mueven donde tocan
-                if (obra != null)
-                {
-                    // Always gives a new ID, so importing the same package twice makes two
-                    // separate works rather than overwriting one.
-                    obra.RegeneraID();
-                    string sNewDataDirectory = DirectoryData(obra);
-
                     foreach (ZipEntry e in zip)
                     {
-                        // Attachments are extracted only after RegeneraID, so they land in the
-                        // folder of the new ID. The entry name is checked first, so extraction
-                        // cannot write outside that folder.
-                        if (Path.GetExtension(e.FileName).ToLower() != ".oclh" && EntradaDentroDe(sNewDataDirectory, e.FileName))
+                        if (Path.GetExtension(e.FileName).ToLower() == ".oclh")
                         {
-                            e.Extract(sNewDataDirectory, ExtractExistingFileAction.OverwriteSilently);
+                            // Only the first .oclh entry is read. Any later ones are neither loaded
+                            // nor extracted as attachments.
+                            fn = Path.Combine(BasePath, e.FileName);
+
+                            // The buffer is sized from the entry's declared uncompressed size, so the
+                            // stream cannot grow past that length.
+                            byte[] buffer = new byte[e.UncompressedSize];
+                            MemoryStream ms = new MemoryStream(buffer);
+                            e.Extract(ms);
+                            ms.Seek(0, SeekOrigin.Begin);
+                            XmlSerializer xml = new XmlSerializer(typeof(COObra));
+                            obra = (COObra)xml.Deserialize(ms);
+                            ms.Close();
+                            ms.Dispose();
+
+                            obra.CompleteLoad();
+
+                            // solo puede ser un archivo obra dentro del archivo comprimido
+                            break;
+                        }
+                    }
+
+                    // el resto de archivos se mueven donde tocan
+                    if (obra != null)
+                    {
+                        // Always gives a new ID, so importing the same package twice makes two
+                        // separate works rather than overwriting one.
+                        obra.RegeneraID();
+                        string sNewDataDirectory = DirectoryData(obra);
+
+                        foreach (ZipEntry e in zip)
+                        {
+                            // Attachments are extracted only after RegeneraID, so they land in the
+                            // folder of the new ID. The entry name is checked first, so extraction
+                            // cannot write outside that folder.
+                            if (Path.GetExtension(e.FileName).ToLower() != ".oclh" && EntradaDentroDe(sNewDataDirectory, e.FileName))
+                            {
+                                e.Extract(sNewDataDirectory, ExtractExistingFileAction.OverwriteSilently);
+                            }
                         }
                     }
                 }
-
-                zip.Dispose();
-                zip = null;
+                finally
+                {
+                    zip.Dispose();
+                    zip = null;
+                }
             }
             else
             {

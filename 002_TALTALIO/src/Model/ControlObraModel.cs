@@ -90,17 +90,23 @@ namespace TALTALIO.Model
         {
             XmlSerializer ser = new XmlSerializer(typeof(CORepositorio));
             StreamReader sr = new StreamReader(sPathRepositorio);
-            // DTD processing is prohibited and no resolver is set, so a loaded repository file
-            // cannot pull in external entities.
-            XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-            using (XmlReader reader = XmlReader.Create(sr, settings))
+            try
             {
-                m_repositorio = (CORepositorio)ser.Deserialize(reader);
+                // DTD processing is prohibited and no resolver is set, so a loaded repository file
+                // cannot pull in external entities.
+                XmlReaderSettings settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
+                using (XmlReader reader = XmlReader.Create(sr, settings))
+                {
+                    m_repositorio = (CORepositorio)ser.Deserialize(reader);
+                }
             }
-            // Closing sr after the using block is still needed, because XmlReader.Create on a
-            // TextReader does not close it by default.
-            sr.Close();
-            sr.Dispose();
+            finally
+            {
+                // Closing sr is still needed, also when Deserialize throws, because
+                // XmlReader.Create on a TextReader does not close it by default.
+                sr.Close();
+                sr.Dispose();
+            }
         }
 
         // Guardamos el repositorio
@@ -108,11 +114,17 @@ namespace TALTALIO.Model
         {
             XmlSerializer ser = new XmlSerializer(typeof(CORepositorio));
             StreamWriter wr = new StreamWriter(sPathRepositorio);
-            // If Serialize throws, the writer is never closed and the file can be left partly
-            // written.
-            ser.Serialize(wr, m_repositorio);
-            wr.Close();
-            wr.Dispose();
+            // If Serialize throws, the file can be left partly written; the writer is closed
+            // either way.
+            try
+            {
+                ser.Serialize(wr, m_repositorio);
+            }
+            finally
+            {
+                wr.Close();
+                wr.Dispose();
+            }
         }
 
         // Guardamos el repositorio

@@ -23,8 +23,9 @@ namespace TALTALIO.Views
             // then typed in the cell.
             if (ctl == null)
                 return;
-            // An empty cell starts the editor at the current time through DefaultNewRowValue.
-            if (this.Value == null)
+            // An empty cell, null or a database null, starts the editor at the current time through
+            // DefaultNewRowValue.
+            if (this.Value == null || this.Value == DBNull.Value)
                 ctl.Value = (DateTime)DefaultNewRowValue;
             else
             {
