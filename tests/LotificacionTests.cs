@@ -116,6 +116,20 @@ namespace TALTALIO.Tests
         }
 
         [Fact]
+        public void ElementoMasivoConDOR_LotesSinDimensionesNoNumericas()
+        {
+            m_h25.DOR = 1;
+            AñadeElemento("M1", 600, m_h25);
+            Busca<DataGridView>("dgvElementos").Rows[0].Cells["TensonPrincipal"].Value = 2;
+
+            COAplicacion ap = m_obra.Aplicaciones.Single();
+            Assert.Equal(2, ap.TensionPrincipal);
+            // Area and floors are unlimited for massive elements: the lots take none of them.
+            Assert.Equal(new[] { 500, 100.0 }, ap.Lotes.Select(l => Math.Round(l.Volumen, 6)));
+            Assert.All(ap.Lotes, l => Assert.Equal(0, l.Superficie + l.Plantas));
+        }
+
+        [Fact]
         public void AplicacionManual_SeEditaYSeBorra_LaAgrupadaNo()
         {
             AñadeElemento("P1", 60, m_h25);

@@ -88,6 +88,12 @@ namespace TALTALIO.Tests
             Assert.Equal(27.5, ensayo.Resistencia);
             // Self-control values are ignored while they are not shown.
             Assert.All(amasada.Ensayos, en => Assert.Equal(0, en.ResAutocontrol));
+
+            // The range limit counts the new result: 13% for two 28-day specimens, 20% for three.
+            Assert.False(obra.InsertaEnsayo("Lote 1", 2, null, null, null, null, 28, 32, null, out error));
+            Assert.Contains("de las 2 probetas", error);
+            Assert.True(obra.InsertaEnsayo("Lote 1", 2, null, null, null, null, 28, 30, null, out error));
+            Assert.True(obra.InsertaEnsayo("Lote 1", 2, null, null, null, null, 28, 33, null, out error));
         }
 
         [Fact]
@@ -157,6 +163,10 @@ namespace TALTALIO.Tests
             estadistico.Amasadas[2].FechaAlbaran = fecha.AddDays(20);
             estadistico.Recalcula();
             Assert.True(estadistico.ErrorTiempoEntreAmasadas);
+
+            // More batches than the K2 table covers leave the lot undecided.
+            Rellena(estadistico, fecha, 28, 30, 32, 30, 30, 30, 30);
+            Assert.Equal(Aceptacion.Desconocido, estadistico.Aceptacion);
         }
 
         [Fact]

@@ -118,9 +118,19 @@ namespace TALTALIO.Tests
             DataGridViewRow fila = Control<DataGridView>(vista, "dgvHormigon").Rows[0];
             Assert.Equal("La definición del hormigón es errónea o no está completa", fila.ErrorText);
 
-            fila.Cells["Tipo"].Value = "HA";
+            // Mass concrete has no minimum strength for this exposure; reinforced concrete has.
+            fila.Cells["Tipo"].Value = "HM";
             fila.Cells["Resistencia"].Value = 25;
+            Assert.Equal(string.Empty, fila.ErrorText);
+            fila.Cells["Tipo"].Value = "HA";
             Assert.Equal(h.ErrorResistencia, fila.ErrorText);
+            Assert.Contains("inferior a la mínima", fila.ErrorText);
+
+            // A D.O.R. lifts the check, and taking it away brings the error back.
+            DataGridViewCell dor = fila.Cells["DOR"];
+            dor.Value = dor.ParseFormattedValue(true, dor.InheritedStyle, null, null);
+            Assert.Equal(string.Empty, fila.ErrorText);
+            dor.Value = dor.ParseFormattedValue(false, dor.InheritedStyle, null, null);
             Assert.Contains("inferior a la mínima", fila.ErrorText);
         }
 
@@ -165,7 +175,7 @@ namespace TALTALIO.Tests
             h.f3dosif = 22;
             h.Z1 = h.Z2 = h.Z3 = 60;
             // With a D.O.R. the strength check clears its error, and taking the D.O.R. away again
-            // does not run it: the view must show it anyway.
+            // brings it back.
             h.DOR = 1;
             h.Resistencia = 25;
             h.DOR = 0;

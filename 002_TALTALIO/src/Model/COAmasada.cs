@@ -257,11 +257,12 @@ namespace TALTALIO.Model
                 // The mean includes the candidate, hence the division by n28 + 1.
                 double Media28 = (resultEnsayos28dias.Sum(ens => ens.Resistencia)+resistencia) / (n28 + 1);
 
-                double MaxRecorrido = (n28 == 2) ? 0.13 : 0.2;
+                // The group checked holds the candidate too, so it has n28 + 1 specimens.
+                double MaxRecorrido = (n28 + 1 == 2) ? 0.13 : 0.2;
                 double Recorrido = (MaxRes - MinRes) / Media28;
                 if (Recorrido > MaxRecorrido)
                 {
-                    return String.Format("El recorrido relativo de la resistencia del hormigón ({0:P}), de las {1} probetas a 28 días es superior al máximo permitido {2:P}. Es necesario repetir el ensayo.",Recorrido, n28,MaxRecorrido);
+                    return String.Format("El recorrido relativo de la resistencia del hormigón ({0:P}), de las {1} probetas a 28 días es superior al máximo permitido {2:P}. Es necesario repetir el ensayo.",Recorrido, n28 + 1,MaxRecorrido);
                 }
             }
             return null;

@@ -449,9 +449,10 @@ namespace TALTALIO.Model
 
             // Every limit is scaled by the guarantee level. For compression with DistintivoCalidad
             // this gives 500 m3, 2500 area, 10 floors and 10 hours, which the next line cuts to 6.
-            // The unlimited values become infinity, and dividing by infinity still gives 0.
+            // The unlimited values stay at double.MaxValue: as infinity, infinity times a zero
+            // share would give NaN in RevisaLotes.
             for (int i = 0; i < 4; i++)
-                uMax[i] *= mult;
+                uMax[i] = Math.Min(double.MaxValue, uMax[i] * mult);
 
             uMax[3] = Math.Min(6.0, uMax[3]); // Siempre hay que poder verter el lote
                                               // en menos de seis horas.

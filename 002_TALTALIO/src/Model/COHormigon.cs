@@ -16,7 +16,19 @@ namespace TALTALIO.Model
         [XmlIgnore]
         public COSuministrador Suministrador { get; set; }
         public Guid IDHormigon { get; set; }
-        public string Tipo { get; set; }
+        string m_sTipo;
+        public string Tipo
+        {
+            get { return m_sTipo; }
+            set
+            {
+                // The type picks the table rows of all three checks.
+                m_sTipo = value;
+                ComprobarContenidoCemento();
+                ComprobarRelacionAguaCemento();
+                ComprobarResistenciaMinima();
+            }
+        }
 
         int m_iResistencia;
         public int Resistencia
@@ -143,10 +155,13 @@ namespace TALTALIO.Model
             get { return m_iDOR; }
             set
             {
-                // Setting DOR changes NivelGarantia and so both batch limits. The cement, ratio
-                // and strength checks are not run again here and keep their earlier results.
+                // Setting DOR changes NivelGarantia and so both batch limits, and decides whether
+                // the cement, ratio and strength checks apply, so they run again here.
                 m_iDOR = value;
                 EstablecerNumeroDeAmasadas();
+                ComprobarContenidoCemento();
+                ComprobarRelacionAguaCemento();
+                ComprobarResistenciaMinima();
             }
         }
 
@@ -401,9 +416,8 @@ namespace TALTALIO.Model
             {
                 if (Suministrador != null)
                 {
-                    // True if any application of the whole site has data, not only the
-                    // applications that use this mix.
-                    return Suministrador.Obra.Aplicaciones.Any(ap => ap.TieneDatos);
+                    // Only the applications that use this mix count.
+                    return Suministrador.Obra.Aplicaciones.Any(ap => ap.Hormigon == this && ap.TieneDatos);
                 }
                 return false;
             }

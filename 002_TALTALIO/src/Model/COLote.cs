@@ -475,7 +475,7 @@ namespace TALTALIO.Model
         /// <returns>Lista de amasadas. Siempre?</returns>
         internal List<COAmasada> GetAmasadas()
         {
-            if ((Amasadas == null || Amasadas.Count == 0))
+            if (Amasadas != null)
             {
                 Amasadas.ForEach(a => a.GetEnsayos());
             }
@@ -755,7 +755,9 @@ namespace TALTALIO.Model
             switch (this.TipoControl)
             {
                 case Model.TipoControl.Estadistico:
-                    if (n >= Hormigon.NumeroMinAmasadas())
+                    // Above the concrete's maximum (six with a quality mark, the last row of the K2
+                    // and K3 tables) the lot is left undecided.
+                    if (n >= Hormigon.NumeroMinAmasadas() && n <= Hormigon.NMaxAmasadas)
                     {
                         if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.SinDistintivo)
                         {
