@@ -234,6 +234,31 @@ namespace TALTALIO.Tests
             Assert.Equal(31.0, Status.Instance.CurrentEnsayo.Resistencia);
         }
 
+        /// <summary>
+        /// A lot left without batches, or chosen after another lot, shows no batch or test of
+        /// another, and a test cannot be added to one.
+        /// </summary>
+        [Fact]
+        public void UnLoteSinAmasadasNoMuestraNiTocaLasDeOtroLote()
+        {
+            LotesView view = Selecciona(0, 0);
+            DataGridView lotes = Busca<DataGridView>("dgvLotes");
+            DataGridView ensayos = Busca<DataGridView>("dgvEnsayos");
+            COAmasada otra = view.Lotes[0].Amasadas.Single();
+            lotes.CurrentCell = lotes.Rows[1].Cells[0];
+            Busca<Button>("btnRemoveAmasada").PerformClick();
+            Assert.Equal(0, ensayos.Rows.Count);
+
+            lotes.CurrentCell = lotes.Rows[0].Cells[0];
+            lotes.CurrentCell = lotes.Rows[1].Cells[0];
+            Application.DoEvents();
+            Assert.Null(Status.Instance.CurrentAmasada);
+            Assert.Equal(0, ensayos.Rows.Count);
+            Assert.False(Busca<NumericUpDown>("nudResistencia").Enabled);
+            Busca<Button>("btnAddEnsayo").PerformClick();
+            Assert.Equal(2, otra.Ensayos.Count);
+        }
+
         [Fact]
         public void BorrarUnLoteLoQuitaDeLaListaYDeSuAplicacion()
         {
@@ -250,6 +275,14 @@ namespace TALTALIO.Tests
             Assert.Equal(n - 1, Busca<DataGridView>("dgvLotes").Rows.Count);
             Assert.NotSame(lote, Status.Instance.CurrentLote);
             Assert.Contains(Status.Instance.CurrentLote, view.Lotes);
+
+            // With the last lot gone, none of its batches is left to edit, nor one added.
+            Busca<Button>("btnBorrarLote").PerformClick();
+            Application.DoEvents();
+            Busca<Button>("btnAddAmasada").PerformClick();
+            Assert.Empty(view.Lotes);
+            Assert.Null(Status.Instance.CurrentLote);
+            Assert.Equal(0, Busca<DataGridView>("dgvAmasadas").Rows.Count);
         }
     }
 }

@@ -143,6 +143,25 @@ namespace TALTALIO.Tests
             Assert.Equal(3, h.NAmasadas);
         }
 
+        /// <summary>
+        /// The batch count offers the range of its concrete once, however often the selection
+        /// moves or the concrete changes.
+        /// </summary>
+        [Fact]
+        public void ElNumeroDeAmasadasOfreceUnaVezElRangoDeSuHormigon()
+        {
+            NuevoHormigon("I", 1);
+            NuevoHormigon("I", 0);
+            SuministradoresView vista = Muestra<SuministradoresView>("Suministradores");
+            DataGridView dgv = Control<DataGridView>(vista, "dgvHormigon");
+            foreach (int fila in new[] { 1, 0, 1, 0 })
+                dgv.Rows[fila].Selected = true;
+            dgv.Rows[0].Cells["Resistencia"].Value = 30;
+            dgv.CurrentCell = dgv.Rows[0].Cells["NAmasadas"];
+            ComboBox combo = (ComboBox)dgv.EditingControl;
+            Assert.Equal(new[] { "3", "4", "5", "6" }, combo.Items.Cast<object>().Select(i => i.ToString()));
+        }
+
         [Fact]
         public void ElegirUnSuministradorDejaElFocoEnSuRejilla()
         {

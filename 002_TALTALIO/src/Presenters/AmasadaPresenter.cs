@@ -25,13 +25,13 @@ namespace TALTALIO.Presenters
                 m_view.Lote = Status.Instance.CurrentLote;
 
                 m_view.Amasadas = Status.Instance.CurrentLote.GetAmasadas();
-                // A mix is preselected only when none was selected and the batch has mixes;
-                // otherwise the selection is cleared, so a prior selection is never kept.
-                if (Status.Instance.CurrentAmasada == null && m_view.Amasadas.Count > 0)
+                // A mix selected in this batch is kept; otherwise its first mix is preselected,
+                // and with no mixes the selection is cleared.
+                if (!m_view.Amasadas.Contains(Status.Instance.CurrentAmasada) && m_view.Amasadas.Count > 0)
                 {
                     Status.Instance.CurrentAmasada = m_view.Amasadas[0];
                 }
-                else
+                else if (!m_view.Amasadas.Contains(Status.Instance.CurrentAmasada))
                 {
                     Status.Instance.CurrentAmasada = null;
                 }

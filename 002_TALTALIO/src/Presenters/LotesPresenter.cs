@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using TALTALIO.Model;
 using TALTALIO.Services;
@@ -20,8 +21,7 @@ namespace TALTALIO.Presenters
             {
                 Status.Instance.CurrentLote = m_view.Lotes[0];
             }
-            // SetCurrentLote reads cOLote.GetAmasadas(), so it is skipped for a null lot; the view
-            // then gets a null lot state.
+            // With no lot SetCurrentLote is skipped; the view then gets a null lot state.
             if(Status.Instance.CurrentLote!=null)
                 SetCurrentLote(Status.Instance.CurrentLote);
             m_view.ActualizaEstadoLote(Status.Instance.CurrentLote);
@@ -80,7 +80,8 @@ namespace TALTALIO.Presenters
         {
             Status.Instance.CurrentLote.BorraAmasada(item);
             ViewManagerService.Instance.Notify("ChangeObraData", this, Status.Instance.CurrentObra);
-            m_view.ActualizaEstadoLote(Status.Instance.CurrentLote);
+            // The deleted batch does not stay current.
+            SetCurrentLote(Status.Instance.CurrentLote);
         }
 
         internal COEnsayo CreaEnsayo()
@@ -108,15 +109,19 @@ namespace TALTALIO.Presenters
         {
             Status.Instance.CurrentLote = cOLote;
             m_view.Lote = cOLote;
-            m_view.Amasadas = cOLote.GetAmasadas();
-            // With no batches the previous batch and its tests stay in the view and in
-            // Status.Instance.CurrentAmasada.
+            m_view.Amasadas = cOLote != null ? cOLote.GetAmasadas() : new List<COAmasada>();
             if (m_view.Amasadas.Count > 0)
             {
                 // Selecting a lot also makes its first batch current, so batch and test commands
                 // act on this lot.
                 m_view.Amasada = Status.Instance.CurrentAmasada = m_view.Amasadas[0];
                 m_view.Ensayos = m_view.Amasada.GetEnsayos();
+            }
+            else
+            {
+                // With no batches none is current, so no batch or test of another lot is kept.
+                m_view.Amasada = Status.Instance.CurrentAmasada = null;
+                m_view.Ensayos = new List<COEnsayo>();
             }
             m_view.ActualizaEstadoLote(Status.Instance.CurrentLote);
         }
@@ -131,8 +136,9 @@ namespace TALTALIO.Presenters
         internal void DeleteLote(COLote item)
         {
             // Removal goes through the lot's own Aplicacion; the view list is refreshed only when
-            // a "LoteEdited" notification arrives.
+            // a "LoteEdited" notification arrives, which names the lot left current, if any.
             item.Aplicacion.DeleteLote(item);
+            SetCurrentLote(null);
         }
 
         internal void SetCurrentEnsayo(COEnsayo selectedEnsayo)

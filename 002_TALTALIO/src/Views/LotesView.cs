@@ -295,12 +295,13 @@ namespace TALTALIO.Views
         }
 
         /// <summary>
-        /// The test of the current row becomes current and opens on its own in the test area.
+        /// The test of the current row becomes current and opens on its own in the test area; with
+        /// no row, no test is current and the area shows none.
         /// </summary>
         void EnsayoFilaActual()
         {
             COEnsayo ensayo = FilaActual(dgvEnsayos) as COEnsayo;
-            if (ensayo != null && ensayo != m_ensayo)
+            if (ensayo != m_ensayo)
             {
                 m_ensayo = ensayo;
                 m_presenter.SetCurrentEnsayo(ensayo);
@@ -391,7 +392,7 @@ namespace TALTALIO.Views
         COAmasada gmAmasadas_CreateItem()
         {
             BeginInvoke(new MethodInvoker(MarcaErroresAsiento));
-            return m_presenter.CreateAmasada();
+            return m_lote != null ? m_presenter.CreateAmasada() : null;
         }
 
         void gmAmasadas_UpdateItem(COAmasada item)

@@ -155,9 +155,13 @@ namespace TALTALIO.Views
 			if (dgvHormigon.SelectedRows.Count > 0)
 			{
 				COHormigon hormigon = (COHormigon)dgvHormigon.SelectedRows[0].DataBoundItem;
+				// The concrete's own cell offers its range alone; the column keeps 1 to 6 for the
+				// other rows.
+				DataGridViewComboBoxCell celda = (DataGridViewComboBoxCell)dgvHormigon.SelectedRows[0].Cells[NAmasadas.Index];
+				celda.Items.Clear();
 				for (int i = hormigon.NMinAmasadas; i <= hormigon.NMaxAmasadas; i++)
 				{
-					NAmasadas.Items.Add(new Scg<int, string>(i, i.ToString()));
+					celda.Items.Add(new Scg<int, string>(i, i.ToString()));
 				}
 				NAmasadas.ValueMember = "Value";
 				NAmasadas.DisplayMember = "Text";
