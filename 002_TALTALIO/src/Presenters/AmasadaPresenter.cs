@@ -27,13 +27,9 @@ namespace TALTALIO.Presenters
                 m_view.Amasadas = Status.Instance.CurrentLote.GetAmasadas();
                 // A mix selected in this batch is kept; otherwise its first mix is preselected,
                 // and with no mixes the selection is cleared.
-                if (!m_view.Amasadas.Contains(Status.Instance.CurrentAmasada) && m_view.Amasadas.Count > 0)
+                if (!m_view.Amasadas.Contains(Status.Instance.CurrentAmasada))
                 {
-                    Status.Instance.CurrentAmasada = m_view.Amasadas[0];
-                }
-                else if (!m_view.Amasadas.Contains(Status.Instance.CurrentAmasada))
-                {
-                    Status.Instance.CurrentAmasada = null;
+                    Status.Instance.CurrentAmasada = m_view.Amasadas.Count > 0 ? m_view.Amasadas[0] : null;
                 }
 
                 if (Status.Instance.CurrentAmasada != null)
