@@ -8,9 +8,9 @@ namespace ImportadorExcel
     /// </summary>
     public partial class UCImportador : UserControl
     {
-        public delegate void SillaySiguiente();
-        private event SillaySiguiente HabilitaSiguiente;
-        private event SillaySiguiente DeshabilitaSiguiente;
+        public delegate void AccionSiguiente();
+        private event AccionSiguiente HabilitaSiguiente;
+        private event AccionSiguiente DeshabilitaSiguiente;
         protected Importador m_importador;
 
 
@@ -24,7 +24,7 @@ namespace ImportadorExcel
         /// </summary>
         /// <param name="habilitaSiguiente"></param>
         /// <param name="deshabilitaSiguiente"></param>
-        public void VerificaMostrarBotonSiguiente(SillaySiguiente habilitaSiguiente, SillaySiguiente deshabilitaSiguiente)
+        public void VerificaMostrarBotonSiguiente(AccionSiguiente habilitaSiguiente, AccionSiguiente deshabilitaSiguiente)
         {
             // Only one subscriber per event is kept, because each call replaces the previous
             // handlers.
