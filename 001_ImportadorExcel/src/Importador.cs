@@ -60,7 +60,7 @@ namespace ImportadorExcel
             }
         }
 
-        public string[] WorkBooks
+        public string[] Hojas
         {
             get
             {
@@ -70,7 +70,7 @@ namespace ImportadorExcel
                 }
                 else
                 {
-                    return m_excelPackage.Workbook.Worksheets.Select(wb => wb.Name).ToArray();
+                    return m_excelPackage.Workbook.Worksheets.Select(hoja => hoja.Name).ToArray();
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace ImportadorExcel
             }
             if (Hoja == null)
             {
-                Hoja = WorkBooks[0];
+                Hoja = Hojas[0];
             }
             ExcelWorksheet hoja = this.m_excelPackage.Workbook.Worksheets[Hoja];
             if (PrimeraFila < 1)

@@ -10,7 +10,7 @@ namespace ImportadorExcel
         public UCDatosGenerales(Importador importador) : base(importador)
         {
             InitializeComponent();
-            string[] hojas = m_importador.WorkBooks ?? new string[0];
+            string[] hojas = m_importador.Hojas ?? new string[0];
             cbHoja.Items.AddRange(hojas);
             if (m_importador.Hoja == null && hojas.Length > 0)
             {
