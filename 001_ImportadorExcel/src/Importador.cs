@@ -169,7 +169,6 @@ namespace ImportadorExcel
             // second call with the same sheet and first row.
             if (m_asociacionColumnas == null)
             {
-                var ColumnasDestino = this.ColumnasDestino;
                 m_asociacionColumnas = new DataTable();
                 m_asociacionColumnas.Columns.Add("Origen", typeof(int));
                 m_asociacionColumnas.Columns.Add("Destino", typeof(string));
@@ -199,9 +198,8 @@ namespace ImportadorExcel
                     string destino = Registro["Destino"].ToString().Trim().ToLower();
                     for (int i = 0; i < m_columnasOrigen.Count; i++)
                     {
-                        var o = m_columnasOrigen[i];
                         // Source cells were added only when non-null, so Value is never null here.
-                        string origen = o.Value.ToString().Trim().ToLower();
+                        string origen = m_columnasOrigen[i].Value.ToString().Trim().ToLower();
                         if (destino == origen)
                         {
                             Registro["Origen"] = i;
@@ -214,8 +212,7 @@ namespace ImportadorExcel
                     {
                         for (int i = 0; i < m_columnasOrigen.Count; i++)
                         {
-                            var o = m_columnasOrigen[i];
-                            string origen = o.Value.ToString().Trim().ToLower();
+                            string origen = m_columnasOrigen[i].Value.ToString().Trim().ToLower();
                             if (origen.Contains(destino) || destino.Contains(origen))
                             {
                                 Registro["Origen"] = i;
