@@ -274,7 +274,7 @@ namespace ImportadorExcel
             for (int i = (this.ContieneEncabezados == true ? 1 : 0); i < totalLineas; i++)
             {
                 var fila = tabla.NewRow();
-                bool filaSinAsociar = true;
+                bool filaVacia = true;
                 foreach (DataRow Registro in m_asociacionColumnas.Rows)
                 {
                     if (Registro["Origen"] != DBNull.Value)
@@ -290,7 +290,7 @@ namespace ImportadorExcel
                             celdaActual = hoja.Cells[celdaOrigen.Start.Row + i, celdaOrigen.Start.Column].Value;
                             if (celdaActual != null)
                             {
-                                filaSinAsociar = false;
+                                filaVacia = false;
                                 fila[columnaDestino] = celdaActual;
                             }
                         }
@@ -303,7 +303,7 @@ namespace ImportadorExcel
                 }
                 // The first row where every mapped cell is empty ends the import, so data after a
                 // blank row is never read.
-                if (filaSinAsociar)
+                if (filaVacia)
                 {
                     break;
                 }
