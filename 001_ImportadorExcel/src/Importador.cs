@@ -269,9 +269,9 @@ namespace ImportadorExcel
             ExcelWorksheet hoja = this.m_excelPackage.Workbook.Worksheets[Hoja];
             // In test mode at most 100 offsets are read. Otherwise the limit is the sheet's last
             // used row, and it is counted from the header cell's row rather than from row one.
-            int totalLineas = test == true ? 100 : hoja.Cells.End.Row;
+            int totalLineas = test ? 100 : hoja.Cells.End.Row;
             // Offset 1 skips the header cell itself when the first row holds the column names.
-            for (int i = (this.ContieneEncabezados == true ? 1 : 0); i < totalLineas; i++)
+            for (int i = (this.ContieneEncabezados ? 1 : 0); i < totalLineas; i++)
             {
                 var fila = tabla.NewRow();
                 bool filaVacia = true;
@@ -322,7 +322,7 @@ namespace ImportadorExcel
                     {
                         // The recorded row is the first row plus the offset. With headers on row
                         // 3, the first data row is reported as 4.
-                        fila[tabla.Columns.Count - 2] = PrimeraFila + (i);
+                        fila[tabla.Columns.Count - 2] = PrimeraFila + i;
                         fila[tabla.Columns.Count - 1] = descripcion;
                         tabla.Rows.Add(fila);
                         contieneErrores = true;
