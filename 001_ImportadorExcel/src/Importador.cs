@@ -60,7 +60,7 @@ namespace ImportadorExcel
             }
         }
 
-        public string[] WorkBooks
+        public string[] Hojas
         {
             get
             {
@@ -70,7 +70,7 @@ namespace ImportadorExcel
                 }
                 else
                 {
-                    return m_excelPackage.Workbook.Worksheets.Select(wb => wb.Name).ToArray();
+                    return m_excelPackage.Workbook.Worksheets.Select(hoja => hoja.Name).ToArray();
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace ImportadorExcel
             }
             if (Hoja == null)
             {
-                Hoja = WorkBooks[0];
+                Hoja = Hojas[0];
             }
             ExcelWorksheet hoja = this.m_excelPackage.Workbook.Worksheets[Hoja];
             if (PrimeraFila < 1)
@@ -169,7 +169,6 @@ namespace ImportadorExcel
             // second call with the same sheet and first row.
             if (m_asociacionColumnas == null)
             {
-                var ColumnasDestino = this.ColumnasDestino;
                 m_asociacionColumnas = new DataTable();
                 m_asociacionColumnas.Columns.Add("Origen", typeof(int));
                 m_asociacionColumnas.Columns.Add("Destino", typeof(string));
@@ -199,9 +198,8 @@ namespace ImportadorExcel
                     string destino = Registro["Destino"].ToString().Trim().ToLower();
                     for (int i = 0; i < m_columnasOrigen.Count; i++)
                     {
-                        var o = m_columnasOrigen[i];
                         // Source cells were added only when non-null, so Value is never null here.
-                        string origen = o.Value.ToString().Trim().ToLower();
+                        string origen = m_columnasOrigen[i].Value.ToString().Trim().ToLower();
                         if (destino == origen)
                         {
                             Registro["Origen"] = i;
@@ -214,8 +212,7 @@ namespace ImportadorExcel
                     {
                         for (int i = 0; i < m_columnasOrigen.Count; i++)
                         {
-                            var o = m_columnasOrigen[i];
-                            string origen = o.Value.ToString().Trim().ToLower();
+                            string origen = m_columnasOrigen[i].Value.ToString().Trim().ToLower();
                             if (origen.Contains(destino) || destino.Contains(origen))
                             {
                                 Registro["Origen"] = i;
@@ -272,12 +269,12 @@ namespace ImportadorExcel
             ExcelWorksheet hoja = this.m_excelPackage.Workbook.Worksheets[Hoja];
             // In test mode at most 100 offsets are read. Otherwise the limit is the sheet's last
             // used row, and it is counted from the header cell's row rather than from row one.
-            int totalLineas = test == true ? 100 : hoja.Cells.End.Row;
+            int totalLineas = test ? 100 : hoja.Cells.End.Row;
             // Offset 1 skips the header cell itself when the first row holds the column names.
-            for (int i = (this.ContieneEncabezados == true ? 1 : 0); i < totalLineas; i++)
+            for (int i = (this.ContieneEncabezados ? 1 : 0); i < totalLineas; i++)
             {
                 var fila = tabla.NewRow();
-                bool filaSinAsociar = true;
+                bool filaVacia = true;
                 foreach (DataRow Registro in m_asociacionColumnas.Rows)
                 {
                     if (Registro["Origen"] != DBNull.Value)
@@ -293,7 +290,7 @@ namespace ImportadorExcel
                             celdaActual = hoja.Cells[celdaOrigen.Start.Row + i, celdaOrigen.Start.Column].Value;
                             if (celdaActual != null)
                             {
-                                filaSinAsociar = false;
+                                filaVacia = false;
                                 fila[columnaDestino] = celdaActual;
                             }
                         }
@@ -306,7 +303,7 @@ namespace ImportadorExcel
                 }
                 // The first row where every mapped cell is empty ends the import, so data after a
                 // blank row is never read.
-                if (filaSinAsociar)
+                if (filaVacia)
                 {
                     break;
                 }
@@ -325,7 +322,7 @@ namespace ImportadorExcel
                     {
                         // The recorded row is the first row plus the offset. With headers on row
                         // 3, the first data row is reported as 4.
-                        fila[tabla.Columns.Count - 2] = PrimeraFila + (i);
+                        fila[tabla.Columns.Count - 2] = PrimeraFila + i;
                         fila[tabla.Columns.Count - 1] = descripcion;
                         tabla.Rows.Add(fila);
                         contieneErrores = true;
