@@ -1389,10 +1389,6 @@ namespace TALTALIO.Model {
                 }
             }
             
-            /// <summary>
-            /// This is the last field of the row and uses the same read and write pattern. The same
-            /// DBNull handling applies.
-            /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double L_x1 {
                 get {
