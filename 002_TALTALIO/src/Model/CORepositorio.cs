@@ -97,8 +97,7 @@ namespace TALTALIO.Model
 
         private static string PathObra(COObraRef obraRef)
         {
-            string sPath = Path.Combine(BasePath, obraRef.FileName);
-            return sPath;
+            return Path.Combine(BasePath, obraRef.FileName);
         }
 
         internal void DeleteObra(COObraRef obraRef)
@@ -351,9 +350,7 @@ namespace TALTALIO.Model
             });
 
             // damos de alta la nueva obra
-            COObraRef objRef = this.SaveObra(obra);
-
-            return objRef;
+            return this.SaveObra(obra);
         }
 
         private static bool EntradaDentroDe(string directorio, string nombreEntrada)
