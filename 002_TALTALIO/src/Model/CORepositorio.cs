@@ -181,7 +181,7 @@ namespace TALTALIO.Model
             string sColumns = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "exportcsv.xml");
             XmlSerializer xml = new XmlSerializer(typeof(List<CSVColumn>));
             StreamReader reader = new StreamReader(sColumns);
-            List<CSVColumn> columnsSerializer = (List<CSVColumn>)xml.Deserialize(reader);
+            List<CSVColumn> columnas = (List<CSVColumn>)xml.Deserialize(reader);
             reader.Close();
             reader.Dispose();
 
@@ -190,7 +190,7 @@ namespace TALTALIO.Model
             try
             {
                 //escribimos cabecera
-                foreach (CSVColumn csv in columnsSerializer)
+                foreach (CSVColumn csv in columnas)
                 {
                     sw.Write('"');
                     sw.Write(csv.Header);
@@ -200,10 +200,10 @@ namespace TALTALIO.Model
                 sw.WriteLine();
 
                 // recorrer
-                DataTable Obra = ds.Tables[0];
-                foreach (DataRow row in Obra.Rows)
+                DataTable tabla = ds.Tables[0];
+                foreach (DataRow row in tabla.Rows)
                 {
-                    foreach (CSVColumn csv in columnsSerializer)
+                    foreach (CSVColumn csv in columnas)
                     {
                         // Each configured column must exist in the first table, or the indexer throws.
                         // Null values come out as DBNull, which writes an empty field.
