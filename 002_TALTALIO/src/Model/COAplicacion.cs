@@ -583,7 +583,7 @@ namespace TALTALIO.Model
             Obra = parent;
             Hormigon = Obra.GetHormigon(m_hormigon);
             Elementos = m_elementos.Select(id => Obra.GetElemento(id)).ToList();
-            Lotes.ForEach(l => l.SetPatent(this));
+            Lotes.ForEach(l => l.SetParent(this));
             // Recalculamos los volumenes de los lotes
             Lotes.ForEach(l => l.RecalculaVolumenDeElementos());
         }

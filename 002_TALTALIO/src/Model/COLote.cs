@@ -909,7 +909,7 @@ namespace TALTALIO.Model
         /// Establece la propiedad de la aplicación a la que pertenece
         /// </summary>
         /// <param name="aplicacion">Referencia a la aplicación</param>
-        public void SetPatent(COAplicacion aplicacion)
+        public void SetParent(COAplicacion aplicacion)
         {
             Aplicacion = aplicacion;
             // The concrete is taken from the application because both references are excluded from
