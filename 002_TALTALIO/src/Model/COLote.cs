@@ -557,15 +557,15 @@ namespace TALTALIO.Model
         /// <summary>
         /// Añade el nombre de un elemento a la lista de elementos de este lote
         /// </summary>
-        /// <param name="p"></param>
-        internal void AddNombreElemento(string p)
+        /// <param name="nombre"></param>
+        internal void AddNombreElemento(string nombre)
         {
             // Names are joined with ", " and no leading separator.
             if (Elementos.Length > 0)
             {
                 Elementos += ", ";
             }
-            Elementos += p;
+            Elementos += nombre;
         }
 
         /// <summary>
