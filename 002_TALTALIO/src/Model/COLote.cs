@@ -713,10 +713,10 @@ namespace TALTALIO.Model
 
             // Min gives the earliest delivery date and Max the latest, so the difference is never
             // negative. Every valid batch must have a delivery date, because .Value is read here.
-            DateTime fechaMayor = amasadasCalculo.Min(a => a.FechaAlbaran.Value);
-            DateTime fechaMenor = amasadasCalculo.Max(a => a.FechaAlbaran.Value);
+            DateTime fechaMenor = amasadasCalculo.Min(a => a.FechaAlbaran.Value);
+            DateTime fechaMayor = amasadasCalculo.Max(a => a.FechaAlbaran.Value);
             int totalDias = 0;
-            TimeSpan diferencia = fechaMenor - fechaMayor;
+            TimeSpan diferencia = fechaMayor - fechaMenor;
 
             if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.SinDistintivo)
             {
