@@ -450,9 +450,9 @@ namespace TALTALIO.Model
             return "[Sin nombre]";
         }
 
-        internal COHormigon GetHormigon(Guid value)
+        internal COHormigon GetHormigon(Guid idHormigon)
         {
-            return GetHormigones().Find(h => h.IDHormigon == value);
+            return GetHormigones().Find(h => h.IDHormigon == idHormigon);
         }
 
         /// <summary>
