@@ -542,9 +542,9 @@ namespace TALTALIO.Model
             Aplicaciones.Where(a => a.Hormigon == item).ToList().ForEach(a => Aplicaciones.Remove(a));
 
             // Me cargo de los suministradores
-            var sum = Suministradores.SingleOrDefault(s => s.Hormigones.Contains(item));
-            if (sum != null)
-                sum.BorraHormigon(item);
+            var suministrador = Suministradores.SingleOrDefault(s => s.Hormigones.Contains(item));
+            if (suministrador != null)
+                suministrador.BorraHormigon(item);
                 
         }
 
