@@ -32,8 +32,7 @@ namespace TALTALIO.Model
 
         public bool Existe()
         {
-            string sPathFile = RutaArchivo();
-            return File.Exists(sPathFile);
+            return File.Exists(RutaArchivo());
         }
         public void SetContent(string filePath, Guid idObra)
         {
@@ -113,8 +112,7 @@ namespace TALTALIO.Model
 
         public string RutaArchivo()
         {
-            var fileName = NombreFichero;
-            return Path.Combine(CORepositorio.DirectoryData(UIDObra), fileName);
+            return Path.Combine(CORepositorio.DirectoryData(UIDObra), NombreFichero);
         }
 
         public override string ToString()
