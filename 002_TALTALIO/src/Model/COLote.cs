@@ -557,15 +557,15 @@ namespace TALTALIO.Model
         /// <summary>
         /// Añade el nombre de un elemento a la lista de elementos de este lote
         /// </summary>
-        /// <param name="p"></param>
-        internal void AddNombreElemento(string p)
+        /// <param name="nombre"></param>
+        internal void AddNombreElemento(string nombre)
         {
             // Names are joined with ", " and no leading separator.
             if (Elementos.Length > 0)
             {
                 Elementos += ", ";
             }
-            Elementos += p;
+            Elementos += nombre;
         }
 
         /// <summary>
@@ -713,10 +713,10 @@ namespace TALTALIO.Model
 
             // Min gives the earliest delivery date and Max the latest, so the difference is never
             // negative. Every valid batch must have a delivery date, because .Value is read here.
-            DateTime fechaMayor = amasadasCalculo.Min(a => a.FechaAlbaran.Value);
-            DateTime fechaMenor = amasadasCalculo.Max(a => a.FechaAlbaran.Value);
+            DateTime fechaMenor = amasadasCalculo.Min(a => a.FechaAlbaran.Value);
+            DateTime fechaMayor = amasadasCalculo.Max(a => a.FechaAlbaran.Value);
             int totalDias = 0;
-            TimeSpan diferencia = fechaMenor - fechaMayor;
+            TimeSpan diferencia = fechaMayor - fechaMenor;
 
             if (Hormigon.NivelGarantia == TALTALIO.Model.NivelGarantia.SinDistintivo)
             {
@@ -909,7 +909,7 @@ namespace TALTALIO.Model
         /// Establece la propiedad de la aplicación a la que pertenece
         /// </summary>
         /// <param name="aplicacion">Referencia a la aplicación</param>
-        public void SetPatent(COAplicacion aplicacion)
+        public void SetParent(COAplicacion aplicacion)
         {
             Aplicacion = aplicacion;
             // The concrete is taken from the application because both references are excluded from
