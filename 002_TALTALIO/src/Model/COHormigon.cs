@@ -50,9 +50,9 @@ namespace TALTALIO.Model
         /// </summary>
         private void EstablecerNumeroDeAmasadas()
         {
-            int maxAmasadas = NMinAmasadas;
-            if (this.NAmasadas < maxAmasadas || NAmasadas > NMaxAmasadas) 
-				NAmasadas = maxAmasadas;
+            int minAmasadas = NMinAmasadas;
+            if (this.NAmasadas < minAmasadas || NAmasadas > NMaxAmasadas) 
+				NAmasadas = minAmasadas;
         }
 
         int m_iNAmasadas;
@@ -453,24 +453,24 @@ namespace TALTALIO.Model
         /// </summary>
         public int NumeroMinAmasadas()
         {
-            int maxAmasadas = 1;
+            int minAmasadas = 1;
 
             if (Resistencia <= 30)
             {
-                if (this.NivelGarantia == NivelGarantia.SinDistintivo) maxAmasadas = 1;
-                else maxAmasadas = 3;
+                if (this.NivelGarantia == NivelGarantia.SinDistintivo) minAmasadas = 1;
+                else minAmasadas = 3;
             }
             if (Resistencia > 30 && Resistencia <= 50)
             {
-                if (this.NivelGarantia == NivelGarantia.SinDistintivo) maxAmasadas = 1;
-                else maxAmasadas = 4;
+                if (this.NivelGarantia == NivelGarantia.SinDistintivo) minAmasadas = 1;
+                else minAmasadas = 4;
             }
             if (Resistencia > 50)
             {
-                if (this.NivelGarantia == NivelGarantia.SinDistintivo) maxAmasadas = 2;
-                else maxAmasadas = 6;
+                if (this.NivelGarantia == NivelGarantia.SinDistintivo) minAmasadas = 2;
+                else minAmasadas = 6;
             }
-            return maxAmasadas;
+            return minAmasadas;
         }
 
         /// <summary>
