@@ -487,7 +487,7 @@ namespace TALTALIO.Model
             return "Amasada" + (FechaAlbaran!=null? String.Format(" fecha {0:d}",FechaAlbaran) : string.Empty) + " (" + Lote.ToString() + ")";
         }
 
-        internal void ReasignaLotesPorDefecto()
+        internal void ReasignaEnsayosPorDefecto()
         {
             // Needs the whole Lote → Aplicacion → Obra chain to be set.
             var obra = Lote.Aplicacion.Obra;

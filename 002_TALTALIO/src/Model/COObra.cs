@@ -580,7 +580,7 @@ namespace TALTALIO.Model
                 am =>
                 {
                     if (!am.TieneDatos)
-                        am.ReasignaLotesPorDefecto();
+                        am.ReasignaEnsayosPorDefecto();
                 })
                 ));
         }
