@@ -268,7 +268,7 @@ namespace TALTALIO.Model
 
             DatosParaLotes datosLote = new DatosParaLotes();
             datosLote.maximo = maximo;
-            datosLote.ol = this;
+            datosLote.aplicacion = this;
 
             // Primero vaciamos los lotes existentes
             Lotes.ForEach(l => l.Vaciar());
@@ -299,7 +299,7 @@ namespace TALTALIO.Model
                     COLote lote = SiguienteLote(ref nLote);
                     lote.AddNombreElemento(elemento.Nombre);
                     double[] uParteLote = new double[4];                    
-                    bool s = false;
+                    bool loteLleno = false;
                     double[] rel = new double[4];
                     int i;
 
@@ -349,12 +349,12 @@ namespace TALTALIO.Model
                         // 1e-5.
                         if (lote[i] >= datosLote.maximo[i])
                         {
-                            s = true;
+                            loteLleno = true;
                             break;
                         }
                         i++;
                     }
-                    if (s)
+                    if (loteLleno)
                         nLote++;
                 }
 
@@ -372,17 +372,17 @@ namespace TALTALIO.Model
         /// This returns an existing lot when the index is in range, and otherwise appends lots
         /// until the index exists.
         /// </summary>
-        private COLote SiguienteLote(ref int lote)
+        private COLote SiguienteLote(ref int nLote)
         {                        
-            while (lote < Lotes.Count)
+            while (nLote < Lotes.Count)
             {
-                return Lotes[lote];
+                return Lotes[nLote];
             }
             do
             {
                 AddLote();
-            } while (Lotes.Count <= lote);
-            return Lotes[lote];            
+            } while (Lotes.Count <= nLote);
+            return Lotes[nLote];            
         }
         private COLote AddLote()
         {
@@ -630,7 +630,7 @@ namespace TALTALIO.Model
         private struct DatosParaLotes
         {
             public int nAmasadas;
-            public COAplicacion ol;
+            public COAplicacion aplicacion;
             public double[] maximo;
             public int i;
         }
