@@ -145,7 +145,7 @@ namespace TALTALIO.Model
             // This is the sample standard deviation of the mean strengths. With means of 30, 32
             // and 34, the sum is 96 and the sum of squares is 3080, so sqrt((3080 - 3072) / 2) =
             // 2. With n = 1 the result is NaN.
-            return (double)Math.Sqrt((double)1 / (double)(n - 1) * (dSumValue2 - dSumValue * dSumValue / n));
+            return Math.Sqrt(1.0 / (n - 1) * (dSumValue2 - dSumValue * dSumValue / n));
         }
 
         public string NombreElementos
