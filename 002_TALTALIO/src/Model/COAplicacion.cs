@@ -510,8 +510,7 @@ namespace TALTALIO.Model
         #region Métodos para la gestión por elementos
         public double TotalPorcentajeElementoLotes(COElemento e)
         {
-            double total = Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == e)).Sum(ea => ea.Porcentaje);
-            return total;
+            return Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == e)).Sum(ea => ea.Porcentaje);
         }
         public double DiferenciaVolumenLotesElemento(COElemento e)
         {
@@ -528,8 +527,7 @@ namespace TALTALIO.Model
                 if (l.ElementosAsociados.SingleOrDefault(ea => ea.Elemento == elemento) == null)
                     l.AddElemento(elemento, 0);
             });
-            List<COElementoAsociado> elementosAsociadosElemento = Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == elemento)).ToList();
-            return elementosAsociadosElemento;
+            return Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == elemento)).ToList();
         }
 
         public void LimpiarLotes()
