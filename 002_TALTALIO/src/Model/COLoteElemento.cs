@@ -19,7 +19,7 @@ namespace TALTALIO.Model
         
 
         /// <summary>
-        /// The setter ignores its value; the batch is only set through Lote.
+        /// The setter ignores its value; the lot is only set through Lote.
         /// </summary>
         public System.Guid IDLote
         {
