@@ -145,7 +145,7 @@ namespace TALTALIO.Model
             // This is the sample standard deviation of the mean strengths. With means of 30, 32
             // and 34, the sum is 96 and the sum of squares is 3080, so sqrt((3080 - 3072) / 2) =
             // 2. With n = 1 the result is NaN.
-            return (double)Math.Sqrt((double)1 / (double)(n - 1) * (dSumValue2 - dSumValue * dSumValue / n));
+            return Math.Sqrt(1.0 / (n - 1) * (dSumValue2 - dSumValue * dSumValue / n));
         }
 
         public string NombreElementos
@@ -268,7 +268,7 @@ namespace TALTALIO.Model
 
             DatosParaLotes datosLote = new DatosParaLotes();
             datosLote.maximo = maximo;
-            datosLote.ol = this;
+            datosLote.aplicacion = this;
 
             // Primero vaciamos los lotes existentes
             Lotes.ForEach(l => l.Vaciar());
@@ -299,7 +299,7 @@ namespace TALTALIO.Model
                     COLote lote = SiguienteLote(ref nLote);
                     lote.AddNombreElemento(elemento.Nombre);
                     double[] uParteLote = new double[4];                    
-                    bool s = false;
+                    bool loteLleno = false;
                     double[] rel = new double[4];
                     int i;
 
@@ -349,12 +349,12 @@ namespace TALTALIO.Model
                         // 1e-5.
                         if (lote[i] >= datosLote.maximo[i])
                         {
-                            s = true;
+                            loteLleno = true;
                             break;
                         }
                         i++;
                     }
-                    if (s)
+                    if (loteLleno)
                         nLote++;
                 }
 
@@ -372,17 +372,17 @@ namespace TALTALIO.Model
         /// This returns an existing lot when the index is in range, and otherwise appends lots
         /// until the index exists.
         /// </summary>
-        private COLote SiguienteLote(ref int lote)
+        private COLote SiguienteLote(ref int nLote)
         {                        
-            while (lote < Lotes.Count)
+            while (nLote < Lotes.Count)
             {
-                return Lotes[lote];
+                return Lotes[nLote];
             }
             do
             {
                 AddLote();
-            } while (Lotes.Count <= lote);
-            return Lotes[lote];            
+            } while (Lotes.Count <= nLote);
+            return Lotes[nLote];            
         }
         private COLote AddLote()
         {
@@ -510,8 +510,7 @@ namespace TALTALIO.Model
         #region Métodos para la gestión por elementos
         public double TotalPorcentajeElementoLotes(COElemento e)
         {
-            double total = Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == e)).Sum(ea => ea.Porcentaje);
-            return total;
+            return Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == e)).Sum(ea => ea.Porcentaje);
         }
         public double DiferenciaVolumenLotesElemento(COElemento e)
         {
@@ -528,8 +527,7 @@ namespace TALTALIO.Model
                 if (l.ElementosAsociados.SingleOrDefault(ea => ea.Elemento == elemento) == null)
                     l.AddElemento(elemento, 0);
             });
-            List<COElementoAsociado> elementosAsociadosElemento = Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == elemento)).ToList();
-            return elementosAsociadosElemento;
+            return Lotes.SelectMany(l => l.ElementosAsociados.Where(ea => ea.Elemento == elemento)).ToList();
         }
 
         public void LimpiarLotes()
@@ -630,7 +628,7 @@ namespace TALTALIO.Model
         private struct DatosParaLotes
         {
             public int nAmasadas;
-            public COAplicacion ol;
+            public COAplicacion aplicacion;
             public double[] maximo;
             public int i;
         }
