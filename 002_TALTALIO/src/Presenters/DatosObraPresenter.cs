@@ -45,8 +45,7 @@ namespace TALTALIO.Presenters
 
         internal COSuministrador AddSuministrador()
         {
-            COSuministrador nuevoSuministrador = m_view.Obra.AddSuministrador();
-            return nuevoSuministrador;
+            return m_view.Obra.AddSuministrador();
         }
 
         internal void BorrarSuministrador(object p)
