@@ -48,14 +48,14 @@ namespace TALTALIO.Presenters
             return m_view.Obra.AddSuministrador();
         }
 
-        internal void BorrarSuministrador(object p)
+        internal void BorrarSuministrador(object suministrador)
         {
             // Anything that is not a supplier is ignored without error.
-            if (p is TALTALIO.Model.COSuministrador )
-                m_view.Obra.BorrarSuministrador((COSuministrador)p);
+            if (suministrador is TALTALIO.Model.COSuministrador )
+                m_view.Obra.BorrarSuministrador((COSuministrador)suministrador);
         }
 
-        internal void ActualizarSuministrador(object p)
+        internal void ActualizarSuministrador(object suministrador)
         {
         }
     }
