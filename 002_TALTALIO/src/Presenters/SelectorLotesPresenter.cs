@@ -75,12 +75,10 @@ namespace TALTALIO.Presenters
 
             List<COAplicacion> aplicaciones = Status.Instance.CurrentObra.GetAplicaciones();
 
-            List<COLote> lotes = new List<COLote>();
-
             // A lot is kept only when its concrete is among those chosen and at least one
             // associated element is among those chosen. If either list holds only the "all" entry,
             // nothing matches.
-            lotes = aplicaciones.SelectMany(a => a.Lotes).Where(l => hormigones.Contains(l.Hormigon) && l.ElementosAsociados.Any(ea => elementos.Contains(ea.Elemento))).OrderBy(lo => lo.NumeroLote).ToList();
+            List<COLote> lotes = aplicaciones.SelectMany(a => a.Lotes).Where(l => hormigones.Contains(l.Hormigon) && l.ElementosAsociados.Any(ea => elementos.Contains(ea.Elemento))).OrderBy(lo => lo.NumeroLote).ToList();
 
             // The result is handed over through Status before switching to the lot editing view.
             Status.Instance.CurrentLoteList = lotes;
