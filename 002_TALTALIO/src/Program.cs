@@ -43,11 +43,11 @@ namespace TALTALIO
             else
                 ControlObraModel.Instance.ObraImportar = null;
             new Spash().ShowDialog();
-            FormMain m = new FormMain();
+            FormMain formMain = new FormMain();
             // The view manager must know the host panel before the first ChangeView.
-            ViewManagerService.Instance.Init(m.PanelMain, "TALTALIO");
+            ViewManagerService.Instance.Init(formMain.PanelMain, "TALTALIO");
             ViewManagerService.Instance.ChangeView("SelectorObras");
-            Application.Run(m);
+            Application.Run(formMain);
         }
     }
 }
