@@ -108,7 +108,7 @@ namespace TALTALIO
     protected override void OnLoad(System.EventArgs e)
     {
       Timer timer = new Timer();
-      timer.Tick += (timer_Tick);
+      timer.Tick += timer_Tick;
       // Closes the splash 2000 ms after load unless Cancelar is clicked first.
       timer.Interval = 2000;
       // The timer goes with the splash, whether it closed on the timer or on Cancelar.
