@@ -45,18 +45,17 @@ namespace TALTALIO.Presenters
 
         internal COSuministrador AddSuministrador()
         {
-            COSuministrador nuevoSuministrador = m_view.Obra.AddSuministrador();
-            return nuevoSuministrador;
+            return m_view.Obra.AddSuministrador();
         }
 
-        internal void BorrarSuministrador(object p)
+        internal void BorrarSuministrador(object suministrador)
         {
             // Anything that is not a supplier is ignored without error.
-            if (p is TALTALIO.Model.COSuministrador )
-                m_view.Obra.BorrarSuministrador((COSuministrador)p);
+            if (suministrador is TALTALIO.Model.COSuministrador )
+                m_view.Obra.BorrarSuministrador((COSuministrador)suministrador);
         }
 
-        internal void ActualizarSuministrador(object p)
+        internal void ActualizarSuministrador(object suministrador)
         {
         }
     }
