@@ -61,14 +61,14 @@ namespace TALTALIO.Views
         /// Icon 1 marks an enabled node and icon 0 a disabled one. Nodes without a Tag, such as the
         /// root and "Datos Generales", keep their icon.
         /// </summary>
-        void HabilitaNodos(TreeNode treeNode, string[] p)
+        void HabilitaNodos(TreeNode treeNode, string[] habilitados)
         {
             if (treeNode.Tag != null)
             {
                 string name = treeNode.Tag.ToString();
                 if (name.Length > 0)
                 {
-                    if (p.Contains(name))
+                    if (habilitados.Contains(name))
                     {
                         treeNode.SelectedImageIndex = treeNode.ImageIndex = 1;
                     }
@@ -80,7 +80,7 @@ namespace TALTALIO.Views
             }
             foreach (TreeNode t in treeNode.Nodes)
             {
-                HabilitaNodos(t, p);
+                HabilitaNodos(t, habilitados);
             }
         }
 
