@@ -102,9 +102,8 @@ namespace TALTALIO.Views
         {
             if (e.Node.Tag != null)
             {
-                var select = e.Node.Tag.ToString();
                 // The Tag string, not the node text, selects the view.
-                m_presenter.RecargaVista(select);
+                m_presenter.RecargaVista(e.Node.Tag.ToString());
             }
         }
 
