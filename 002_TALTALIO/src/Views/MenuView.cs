@@ -107,14 +107,6 @@ namespace TALTALIO.Views
             }
         }
 
-        enum NodosActivos
-        {
-            Basicos,
-            ControlPrevio,
-            Lotificacion,
-            Lotes
-        }
-
         private NodosActivos m_nodosActivos = NodosActivos.Basicos;
         /// <summary>
         /// Untagged nodes can never be selected. Lotes has no case, so in that state every tagged
