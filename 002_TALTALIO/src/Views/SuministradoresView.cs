@@ -42,8 +42,8 @@ namespace TALTALIO.Views
 									   new Scg<string, string>("B", "B - Blanda"),
 									   new Scg<string, string>("F", "F - Fluida"),
 									   new Scg<string, string>("L", "L - Líquida") };
-			foreach (object tipo in consistencias)
-				Consistencia.Items.Add(tipo);
+			foreach (object consistencia in consistencias)
+				Consistencia.Items.Add(consistencia);
 			Consistencia.ValueMember = "Value";
 			Consistencia.DisplayMember = "Text";
 
