@@ -367,7 +367,7 @@ namespace TALTALIO.Model
         {
             // Single throws when no reference matches, so the null check and the exception below
             // never run.
-            COObraRef objRef = this.Obras.Single(obRef => obRef.Id == obra.IDObra); ;
+            COObraRef objRef = this.Obras.Single(obRef => obRef.Id == obra.IDObra);
             if (objRef != null)
             {
                 return objRef;

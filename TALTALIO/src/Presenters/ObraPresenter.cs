@@ -278,7 +278,7 @@ namespace TALTALIO.Presenters
             DateTime? fechaHormigonado = (dr["Fecha de hormigonado"] == DBNull.Value) ? null : (DateTime?)Convert.ToDateTime(dr["Fecha de hormigonado"]);
             double? asiento = (dr["Asiento"] == DBNull.Value) ? null : (double?)Convert.ToDouble(dr["Asiento"]);
             string albHormigon = (dr["Albarán hormigón"] == DBNull.Value) ? null : dr["Albarán hormigón"].ToString();
-            string albLaboratorio = (dr["Albarán laboratorio"] == DBNull.Value) ? null : dr["Albarán laboratorio"].ToString(); ;
+            string albLaboratorio = (dr["Albarán laboratorio"] == DBNull.Value) ? null : dr["Albarán laboratorio"].ToString();
             int diasRotura = Convert.ToInt32(dr["Días de rotura"]);
             // Already checked non-null above, so this always yields a value.
             double? valorRecepcion = (dr["Valor de recepción (por probeta)"] == DBNull.Value) ? null : (double?)Convert.ToDouble(dr["Valor de recepción (por probeta)"]);
